@@ -19,6 +19,49 @@ namespace AxTKDRAWCADLib
     /// </summary>
     public partial class AxTKDrawCAD : AxHost
     {
+        private EventHandler ay;
+        private EventHandler az;
+        private EventHandler ba;
+        private EventHandler bb;
+        private EventHandler bc;
+        private EventHandler bd;
+        private EventHandler bf;
+        private EventHandler bg;
+        private EventHandler bh;
+        private EventHandler bk;
+        private EventHandler bu;
+        private EventHandler DoZoomToSelectionEvent;
+        private EventHandler DoShowHeaderAndFooterDlgEventEvent;
+        private EventHandler DoShowTextDlgEventEvent;
+        private EventHandler DoShowBulletsDlgEventEvent;
+        private EventHandler DoShowLineDlgEventEvent;
+        private EventHandler DoShowFillDlgEventEvent;
+        private EventHandler DoShowShadowDlgEventEvent;
+        private EventHandler DoShowEventDlgEventEvent;
+        private EventHandler DoShowCustomDlgEventEvent;
+        private EventHandler DoDrawSelectEventEvent;
+        private EventHandler DoDrawLineEventEvent;
+        private EventHandler DoDrawArrowLineEventEvent;
+        private EventHandler DoDrawCrossLineEventEvent;
+        private EventHandler DoDrawArrowBezierLineEventEvent;
+        private EventHandler DoDrawDimLineEventEvent;
+        private EventHandler DoDrawFreeLineEventEvent;
+        private EventHandler DoDrawFreeCloseLineEventEvent;
+        private EventHandler DoDrawPolyLineEventEvent;
+        private EventHandler DoDrawPolygonEventEvent;
+        private EventHandler DoDrawEllipseEventEvent;
+        private EventHandler DoDrawRectangleEventEvent;
+        private EventHandler DoDrawRoundRectEventEvent;
+        private EventHandler DoDrawCloseBezierEventEvent;
+        private EventHandler DoDrawBezierLineEventEvent;
+        private EventHandler DoDrawStaticEventEvent;
+        private EventHandler DoDrawButtonEventEvent;
+        private EventHandler DoDrawImageEvent;
+        private EventHandler DoDrawPortEventEvent;
+        private EventHandler DoInitialUpdateEvent;
+        private EventHandler DoReadDataEvent;
+        private EventHandler DoExportEvent;
+        private EventHandler DoUndoEvent;
         #region 事件
 
         /// <summary>
@@ -26,12 +69,12 @@ namespace AxTKDRAWCADLib
         /// </summary>
         public event _DTKDrawCADEvents_ActionDoneEventHandler ActionDone
         {
-            // Passing ax by ref lets the helper swap the field's value in place; passing it by
+            // Passing ActionDoneEvent by ref lets the helper swap the field's value in place; passing it by
             // value would update only a copy, and the subscription would be lost.
-            add { SubscribeHandler(ref ax, value); }
+            add { SubscribeHandler(ref ActionDoneEvent, value); }
             // Uses the same field as add, so a handler added above can be taken away again;
             // removing one that was never added leaves the field as it was.
-            remove { UnsubscribeHandler(ref ax, value); }
+            remove { UnsubscribeHandler(ref ActionDoneEvent, value); }
         }
         /// <summary>
         /// DrawCustomRectEvent 事件的处理程序类型为 System.EventHandler。
@@ -118,16 +161,16 @@ namespace AxTKDRAWCADLib
         /// </summary>
         public event _DTKDrawCADEvents_DoHitTestEventHandler DoHitTest
         {
-            add { SubscribeHandler(ref bi, value); }
-            remove { UnsubscribeHandler(ref bi, value); }
+            add { SubscribeHandler(ref DoHitTestEvent, value); }
+            remove { UnsubscribeHandler(ref DoHitTestEvent, value); }
         }
         /// <summary>
         /// DoHitTestPort 事件的处理程序类型为 _DTKDrawCADEvents_DoHitTestPortEventHandler。
         /// </summary>
         public event _DTKDrawCADEvents_DoHitTestPortEventHandler DoHitTestPort
         {
-            add { SubscribeHandler(ref bj, value); }
-            remove { UnsubscribeHandler(ref bj, value); }
+            add { SubscribeHandler(ref DoHitTestPortEvent, value); }
+            remove { UnsubscribeHandler(ref DoHitTestPortEvent, value); }
         }
         /// <summary>
         /// DoOnPrepareDC 事件的处理程序类型为 System.EventHandler。
@@ -144,72 +187,72 @@ namespace AxTKDRAWCADLib
         {
             // Subscribing the same handler twice stores it twice, and one removal then takes out
             // only one copy, so the handler keeps firing until it is removed again.
-            add { SubscribeHandler(ref bl, value); }
-            remove { UnsubscribeHandler(ref bl, value); }
+            add { SubscribeHandler(ref DoLButtonDownEvent, value); }
+            remove { UnsubscribeHandler(ref DoLButtonDownEvent, value); }
         }
         /// <summary>
         /// DoLButtonUp 事件的处理程序类型为 _DTKDrawCADEvents_DoLButtonUpEventHandler。
         /// </summary>
         public event _DTKDrawCADEvents_DoLButtonUpEventHandler DoLButtonUp
         {
-            add { SubscribeHandler(ref bm, value); }
-            remove { UnsubscribeHandler(ref bm, value); }
+            add { SubscribeHandler(ref DoLButtonUpEvent, value); }
+            remove { UnsubscribeHandler(ref DoLButtonUpEvent, value); }
         }
         /// <summary>
         /// DoLButtonDblClk 事件的处理程序类型为 _DTKDrawCADEvents_DoLButtonDblClkEventHandler。
         /// </summary>
         public event _DTKDrawCADEvents_DoLButtonDblClkEventHandler DoLButtonDblClk
         {
-            add { SubscribeHandler(ref bn, value); }
-            remove { UnsubscribeHandler(ref bn, value); }
+            add { SubscribeHandler(ref DoLButtonDblClkEvent, value); }
+            remove { UnsubscribeHandler(ref DoLButtonDblClkEvent, value); }
         }
         /// <summary>
         /// DoMouseMove 事件的处理程序类型为 _DTKDrawCADEvents_DoMouseMoveEventHandler。
         /// </summary>
         public event _DTKDrawCADEvents_DoMouseMoveEventHandler DoMouseMove
         {
-            add { SubscribeHandler(ref bo, value); }
-            remove { UnsubscribeHandler(ref bo, value); }
+            add { SubscribeHandler(ref DoMouseMoveEvent, value); }
+            remove { UnsubscribeHandler(ref DoMouseMoveEvent, value); }
         }
         /// <summary>
         /// DoRButtonDblClk 事件的处理程序类型为 _DTKDrawCADEvents_DoRButtonDblClkEventHandler。
         /// </summary>
         public event _DTKDrawCADEvents_DoRButtonDblClkEventHandler DoRButtonDblClk
         {
-            add { SubscribeHandler(ref bp, value); }
-            remove { UnsubscribeHandler(ref bp, value); }
+            add { SubscribeHandler(ref DoRButtonDblClkEvent, value); }
+            remove { UnsubscribeHandler(ref DoRButtonDblClkEvent, value); }
         }
         /// <summary>
         /// DoRButtonDown 事件的处理程序类型为 _DTKDrawCADEvents_DoRButtonDownEventHandler。
         /// </summary>
         public event _DTKDrawCADEvents_DoRButtonDownEventHandler DoRButtonDown
         {
-            add { SubscribeHandler(ref bq, value); }
-            remove { UnsubscribeHandler(ref bq, value); }
+            add { SubscribeHandler(ref DoRButtonDownEvent, value); }
+            remove { UnsubscribeHandler(ref DoRButtonDownEvent, value); }
         }
         /// <summary>
         /// DoRButtonUp 事件的处理程序类型为 _DTKDrawCADEvents_DoRButtonUpEventHandler。
         /// </summary>
         public event _DTKDrawCADEvents_DoRButtonUpEventHandler DoRButtonUp
         {
-            add { SubscribeHandler(ref br, value); }
-            remove { UnsubscribeHandler(ref br, value); }
+            add { SubscribeHandler(ref DoRButtonUpEvent, value); }
+            remove { UnsubscribeHandler(ref DoRButtonUpEvent, value); }
         }
         /// <summary>
         /// DoSize 事件的处理程序类型为 _DTKDrawCADEvents_DoSizeEventHandler。
         /// </summary>
         public event _DTKDrawCADEvents_DoSizeEventHandler DoSize
         {
-            add { SubscribeHandler(ref bs, value); }
-            remove { UnsubscribeHandler(ref bs, value); }
+            add { SubscribeHandler(ref DoSizeEvent, value); }
+            remove { UnsubscribeHandler(ref DoSizeEvent, value); }
         }
         /// <summary>
         /// DoContextMenu 事件的处理程序类型为 _DTKDrawCADEvents_DoContextMenuEventHandler。
         /// </summary>
         public event _DTKDrawCADEvents_DoContextMenuEventHandler DoContextMenu
         {
-            add { SubscribeHandler(ref bt, value); }
-            remove { UnsubscribeHandler(ref bt, value); }
+            add { SubscribeHandler(ref DoContextMenuEvent, value); }
+            remove { UnsubscribeHandler(ref DoContextMenuEvent, value); }
         }
         /// <summary>
         /// DoDrawTableEvent 事件的处理程序类型为 System.EventHandler。
@@ -224,24 +267,24 @@ namespace AxTKDRAWCADLib
         /// </summary>
         public event _DTKDrawCADEvents_OnContextClickBackgroundEventHandler OnContextClickBackground
         {
-            add { SubscribeHandler(ref bv, value); }
-            remove { UnsubscribeHandler(ref bv, value); }
+            add { SubscribeHandler(ref OnContextClickBackgroundEvent, value); }
+            remove { UnsubscribeHandler(ref OnContextClickBackgroundEvent, value); }
         }
         /// <summary>
         /// OnContextClickLink 事件的处理程序类型为 _DTKDrawCADEvents_OnContextClickLinkEventHandler。
         /// </summary>
         public event _DTKDrawCADEvents_OnContextClickLinkEventHandler OnContextClickLink
         {
-            add { SubscribeHandler(ref bw, value); }
-            remove { UnsubscribeHandler(ref bw, value); }
+            add { SubscribeHandler(ref OnContextClickLinkEvent, value); }
+            remove { UnsubscribeHandler(ref OnContextClickLinkEvent, value); }
         }
         /// <summary>
         /// OnContextClickShape 事件的处理程序类型为 _DTKDrawCADEvents_OnContextClickShapeEventHandler。
         /// </summary>
         public event _DTKDrawCADEvents_OnContextClickShapeEventHandler OnContextClickShape
         {
-            add { SubscribeHandler(ref bx, value); }
-            remove { UnsubscribeHandler(ref bx, value); }
+            add { SubscribeHandler(ref OnContextClickShapeEvent, value); }
+            remove { UnsubscribeHandler(ref OnContextClickShapeEvent, value); }
         }
         /// <summary>
         /// DoInitShowLabel 事件的处理程序类型为 _DTKDrawCADEvents_DoInitShowLabelEventHandler。
@@ -250,8 +293,296 @@ namespace AxTKDRAWCADLib
         {
             // Like every accessor pair above, add and remove must refer to one field; pointing
             // them at different fields would leave handlers that can never be removed.
-            add { SubscribeHandler(ref bz, value); }
-            remove { UnsubscribeHandler(ref bz, value); }
+            add { SubscribeHandler(ref DoInitShowLabelEvent, value); }
+            remove { UnsubscribeHandler(ref DoInitShowLabelEvent, value); }
+        }
+        /// <summary>
+        /// DoubleClickOnShape 事件的处理程序类型为 _DTKDrawCADEvents_DoubleClickOnShapeEventHandler。
+        /// </summary>
+        public event _DTKDrawCADEvents_DoubleClickOnShapeEventHandler DoubleClickOnShape
+        {
+            add { SubscribeHandler(ref DoubleClickOnShapeEvent, value); }
+            remove { UnsubscribeHandler(ref DoubleClickOnShapeEvent, value); }
+        }
+        /// <summary>
+        /// DoZoomToSelection 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoZoomToSelection
+        {
+            add { SubscribeHandler(ref DoZoomToSelectionEvent, value); }
+            remove { UnsubscribeHandler(ref DoZoomToSelectionEvent, value); }
+        }
+        /// <summary>
+        /// DoShowHeaderAndFooterDlgEvent 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoShowHeaderAndFooterDlgEvent
+        {
+            add { SubscribeHandler(ref DoShowHeaderAndFooterDlgEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoShowHeaderAndFooterDlgEventEvent, value); }
+        }
+        /// <summary>
+        /// DoShowTextDlgEvent 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoShowTextDlgEvent
+        {
+            add { SubscribeHandler(ref DoShowTextDlgEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoShowTextDlgEventEvent, value); }
+        }
+        /// <summary>
+        /// DoShowBulletsDlgEvent 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoShowBulletsDlgEvent
+        {
+            add { SubscribeHandler(ref DoShowBulletsDlgEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoShowBulletsDlgEventEvent, value); }
+        }
+        /// <summary>
+        /// DoShowLineDlgEvent 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoShowLineDlgEvent
+        {
+            add { SubscribeHandler(ref DoShowLineDlgEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoShowLineDlgEventEvent, value); }
+        }
+        /// <summary>
+        /// DoShowFillDlgEvent 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoShowFillDlgEvent
+        {
+            add { SubscribeHandler(ref DoShowFillDlgEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoShowFillDlgEventEvent, value); }
+        }
+        /// <summary>
+        /// DoShowShadowDlgEvent 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoShowShadowDlgEvent
+        {
+            add { SubscribeHandler(ref DoShowShadowDlgEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoShowShadowDlgEventEvent, value); }
+        }
+        /// <summary>
+        /// DoShowEventDlgEvent 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoShowEventDlgEvent
+        {
+            add { SubscribeHandler(ref DoShowEventDlgEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoShowEventDlgEventEvent, value); }
+        }
+        /// <summary>
+        /// DoShowCustomDlgEvent 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoShowCustomDlgEvent
+        {
+            add { SubscribeHandler(ref DoShowCustomDlgEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoShowCustomDlgEventEvent, value); }
+        }
+        /// <summary>
+        /// DoDrawSelectEvent 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoDrawSelectEvent
+        {
+            add { SubscribeHandler(ref DoDrawSelectEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoDrawSelectEventEvent, value); }
+        }
+        /// <summary>
+        /// DoDrawLineEvent 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoDrawLineEvent
+        {
+            add { SubscribeHandler(ref DoDrawLineEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoDrawLineEventEvent, value); }
+        }
+        /// <summary>
+        /// DoDrawArrowLineEvent 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoDrawArrowLineEvent
+        {
+            add { SubscribeHandler(ref DoDrawArrowLineEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoDrawArrowLineEventEvent, value); }
+        }
+        /// <summary>
+        /// DoDrawCrossLineEvent 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoDrawCrossLineEvent
+        {
+            add { SubscribeHandler(ref DoDrawCrossLineEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoDrawCrossLineEventEvent, value); }
+        }
+        /// <summary>
+        /// DoDrawArrowBezierLineEvent 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoDrawArrowBezierLineEvent
+        {
+            add { SubscribeHandler(ref DoDrawArrowBezierLineEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoDrawArrowBezierLineEventEvent, value); }
+        }
+        /// <summary>
+        /// DoDrawDimLineEvent 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoDrawDimLineEvent
+        {
+            add { SubscribeHandler(ref DoDrawDimLineEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoDrawDimLineEventEvent, value); }
+        }
+        /// <summary>
+        /// DoDrawFreeLineEvent 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoDrawFreeLineEvent
+        {
+            add { SubscribeHandler(ref DoDrawFreeLineEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoDrawFreeLineEventEvent, value); }
+        }
+        /// <summary>
+        /// DoDrawFreeCloseLineEvent 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoDrawFreeCloseLineEvent
+        {
+            add { SubscribeHandler(ref DoDrawFreeCloseLineEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoDrawFreeCloseLineEventEvent, value); }
+        }
+        /// <summary>
+        /// DoDrawPolyLineEvent 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoDrawPolyLineEvent
+        {
+            add { SubscribeHandler(ref DoDrawPolyLineEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoDrawPolyLineEventEvent, value); }
+        }
+        /// <summary>
+        /// DoDrawPolygonEvent 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoDrawPolygonEvent
+        {
+            add { SubscribeHandler(ref DoDrawPolygonEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoDrawPolygonEventEvent, value); }
+        }
+        /// <summary>
+        /// DoDrawEllipseEvent 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoDrawEllipseEvent
+        {
+            add { SubscribeHandler(ref DoDrawEllipseEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoDrawEllipseEventEvent, value); }
+        }
+        /// <summary>
+        /// DoDrawRectangleEvent 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoDrawRectangleEvent
+        {
+            add { SubscribeHandler(ref DoDrawRectangleEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoDrawRectangleEventEvent, value); }
+        }
+        /// <summary>
+        /// DoDrawRoundRectEvent 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoDrawRoundRectEvent
+        {
+            add { SubscribeHandler(ref DoDrawRoundRectEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoDrawRoundRectEventEvent, value); }
+        }
+        /// <summary>
+        /// DoDrawCloseBezierEvent 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoDrawCloseBezierEvent
+        {
+            add { SubscribeHandler(ref DoDrawCloseBezierEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoDrawCloseBezierEventEvent, value); }
+        }
+        /// <summary>
+        /// DoDrawBezierLineEvent 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoDrawBezierLineEvent
+        {
+            add { SubscribeHandler(ref DoDrawBezierLineEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoDrawBezierLineEventEvent, value); }
+        }
+        /// <summary>
+        /// DoDrawStaticEvent 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoDrawStaticEvent
+        {
+            add { SubscribeHandler(ref DoDrawStaticEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoDrawStaticEventEvent, value); }
+        }
+        /// <summary>
+        /// DoDrawButtonEvent 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoDrawButtonEvent
+        {
+            add { SubscribeHandler(ref DoDrawButtonEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoDrawButtonEventEvent, value); }
+        }
+        /// <summary>
+        /// DoDrawImage 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoDrawImage
+        {
+            add { SubscribeHandler(ref DoDrawImageEvent, value); }
+            remove { UnsubscribeHandler(ref DoDrawImageEvent, value); }
+        }
+        /// <summary>
+        /// DoDrawPortEvent 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoDrawPortEvent
+        {
+            add { SubscribeHandler(ref DoDrawPortEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoDrawPortEventEvent, value); }
+        }
+        /// <summary>
+        /// DoInitialUpdate 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoInitialUpdate
+        {
+            add { SubscribeHandler(ref DoInitialUpdateEvent, value); }
+            remove { UnsubscribeHandler(ref DoInitialUpdateEvent, value); }
+        }
+        /// <summary>
+        /// DoSizeCanvas 事件的处理程序类型为 _DTKDrawCADEvents_DoSizeCanvasEventHandler。
+        /// </summary>
+        public event _DTKDrawCADEvents_DoSizeCanvasEventHandler DoSizeCanvas
+        {
+            add { SubscribeHandler(ref DoSizeCanvasEvent, value); }
+            remove { UnsubscribeHandler(ref DoSizeCanvasEvent, value); }
+        }
+        /// <summary>
+        /// DoInitCreateShape 事件的处理程序类型为 _DTKDrawCADEvents_DoInitCreateShapeEventHandler。
+        /// </summary>
+        public event _DTKDrawCADEvents_DoInitCreateShapeEventHandler DoInitCreateShape
+        {
+            add { SubscribeHandler(ref DoInitCreateShapeEvent, value); }
+            remove { UnsubscribeHandler(ref DoInitCreateShapeEvent, value); }
+        }
+        /// <summary>
+        /// DoReadData 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoReadData
+        {
+            add { SubscribeHandler(ref DoReadDataEvent, value); }
+            remove { UnsubscribeHandler(ref DoReadDataEvent, value); }
+        }
+        /// <summary>
+        /// DoWriteData 事件的处理程序类型为 _DTKDrawCADEvents_DoWriteDataEventHandler。
+        /// </summary>
+        public event _DTKDrawCADEvents_DoWriteDataEventHandler DoWriteData
+        {
+            add { SubscribeHandler(ref DoWriteDataEvent, value); }
+            remove { UnsubscribeHandler(ref DoWriteDataEvent, value); }
+        }
+        /// <summary>
+        /// DoExport 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoExport
+        {
+            add { SubscribeHandler(ref DoExportEvent, value); }
+            remove { UnsubscribeHandler(ref DoExportEvent, value); }
+        }
+        /// <summary>
+        /// DoUndo 事件的处理程序类型为 System.EventHandler。
+        /// </summary>
+        public event EventHandler DoUndo
+        {
+            add { SubscribeHandler(ref DoUndoEvent, value); }
+            remove { UnsubscribeHandler(ref DoUndoEvent, value); }
         }
         #endregion
 

@@ -99,782 +99,782 @@ public partial class AxTKDrawCAD: System.Windows.Forms.AxHost {
     
     
     internal void RaiseOnBeforeDragShape(object sender, _DTKDrawCADEvents_BeforeDragShapeEvent e) {
-      if((this.OnBeforeDragShape != null)) {
-        this.OnBeforeDragShape(sender, e);
+      if((this.BeforeDragShapeEvent != null)) {
+        this.BeforeDragShapeEvent(sender, e);
       }
     }
     
     internal void RaiseOnBeforeShapeDrop(object sender, _DTKDrawCADEvents_BeforeShapeDropEvent e) {
-      if((this.OnBeforeShapeDrop != null)) {
-        this.OnBeforeShapeDrop(sender, e);
+      if((this.BeforeShapeDropEvent != null)) {
+        this.BeforeShapeDropEvent(sender, e);
       }
     }
     
     internal void RaiseOnBeforeDeleteShape(object sender, _DTKDrawCADEvents_BeforeDeleteShapeEvent e) {
-      if((this.OnBeforeDeleteShape != null)) {
-        this.OnBeforeDeleteShape(sender, e);
+      if((this.BeforeDeleteShapeEvent != null)) {
+        this.BeforeDeleteShapeEvent(sender, e);
       }
     }
     
     internal void RaiseOnBeforeChangeLinkPort(object sender, _DTKDrawCADEvents_BeforeChangeLinkPortEvent e) {
-      if((this.OnBeforeChangeLinkPort != null)) {
-        this.OnBeforeChangeLinkPort(sender, e);
+      if((this.BeforeChangeLinkPortEvent != null)) {
+        this.BeforeChangeLinkPortEvent(sender, e);
       }
     }
     
     internal void RaiseOnBeforeLinkAdded(object sender, _DTKDrawCADEvents_BeforeLinkAddedEvent e) {
-      if((this.OnBeforeLinkAdded != null)) {
-        this.OnBeforeLinkAdded(sender, e);
+      if((this.BeforeLinkAddedEvent != null)) {
+        this.BeforeLinkAddedEvent(sender, e);
       }
     }
     
     internal void RaiseOnBeforeDrawLink(object sender, _DTKDrawCADEvents_BeforeDrawLinkEvent e) {
-      if((this.OnBeforeDrawLink != null)) {
-        this.OnBeforeDrawLink(sender, e);
+      if((this.BeforeDrawLinkEvent != null)) {
+        this.BeforeDrawLinkEvent(sender, e);
       }
     }
     
     internal void RaiseOnBeforeLinkCreated(object sender, _DTKDrawCADEvents_BeforeLinkCreatedEvent e) {
-      if((this.OnBeforeLinkCreated != null)) {
-        this.OnBeforeLinkCreated(sender, e);
+      if((this.BeforeLinkCreatedEvent != null)) {
+        this.BeforeLinkCreatedEvent(sender, e);
       }
     }
     
     internal void RaiseOnAllowEditing(object sender, _DTKDrawCADEvents_AllowEditingEvent e) {
-      if((this.OnAllowEditing != null)) {
-        this.OnAllowEditing(sender, e);
+      if((this.AllowEditingEvent != null)) {
+        this.AllowEditingEvent(sender, e);
       }
     }
     
     internal void RaiseOnDocModified(object sender, System.EventArgs e) {
-      if((this.OnDocModified != null)) {
-        this.OnDocModified(sender, e);
+      if((this.DocModifiedEvent != null)) {
+        this.DocModifiedEvent(sender, e);
       }
     }
     
     internal void RaiseOnAfterTextEnter(object sender, _DTKDrawCADEvents_AfterTextEnterEvent e) {
-      if((this.OnAfterTextEnter != null)) {
-        this.OnAfterTextEnter(sender, e);
+      if((this.AfterTextEnterEvent != null)) {
+        this.AfterTextEnterEvent(sender, e);
       }
     }
     
     internal void RaiseOnButtonClicked(object sender, _DTKDrawCADEvents_ButtonClickedEvent e) {
-      if((this.OnButtonClicked != null)) {
-        this.OnButtonClicked(sender, e);
+      if((this.ButtonClickedEvent != null)) {
+        this.ButtonClickedEvent(sender, e);
       }
     }
     
     internal void RaiseOnInitLinkShape(object sender, _DTKDrawCADEvents_InitLinkShapeEvent e) {
-      if((this.OnInitLinkShape != null)) {
-        this.OnInitLinkShape(sender, e);
+      if((this.InitLinkShapeEvent != null)) {
+        this.InitLinkShapeEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoShowProtDlgEvent(object sender, System.EventArgs e) {
-      if((this.OnDoShowProtDlgEvent != null)) {
-        this.OnDoShowProtDlgEvent(sender, e);
+      if((this.DoShowProtDlgEventEvent != null)) {
+        this.DoShowProtDlgEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnBeforeDrawToImage(object sender, _DTKDrawCADEvents_BeforeDrawToImageEvent e) {
-      if((this.OnBeforeDrawToImage != null)) {
-        this.OnBeforeDrawToImage(sender, e);
+      if((this.BeforeDrawToImageEvent != null)) {
+        this.BeforeDrawToImageEvent(sender, e);
       }
     }
     
     internal void RaiseOnBeforeDoubleClickOnShape(object sender, _DTKDrawCADEvents_BeforeDoubleClickOnShapeEvent e) {
-      if((this.OnBeforeDoubleClickOnShape != null)) {
-        this.OnBeforeDoubleClickOnShape(sender, e);
+      if((this.BeforeDoubleClickOnShapeEvent != null)) {
+        this.BeforeDoubleClickOnShapeEvent(sender, e);
       }
     }
     
     internal void RaiseOnOnSwitchOpen(object sender, _DTKDrawCADEvents_OnSwitchOpenEvent e) {
-      if((this.OnOnSwitchOpen != null)) {
-        this.OnOnSwitchOpen(sender, e);
+      if((this.OnSwitchOpenEvent != null)) {
+        this.OnSwitchOpenEvent(sender, e);
       }
     }
     
     internal void RaiseOnOnSwitchClose(object sender, _DTKDrawCADEvents_OnSwitchCloseEvent e) {
-      if((this.OnOnSwitchClose != null)) {
-        this.OnOnSwitchClose(sender, e);
+      if((this.OnSwitchCloseEvent != null)) {
+        this.OnSwitchCloseEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoStatusChange(object sender, _DTKDrawCADEvents_DoStatusChangeEvent e) {
-      if((this.OnDoStatusChange != null)) {
-        this.OnDoStatusChange(sender, e);
+      if((this.DoStatusChangeEvent != null)) {
+        this.DoStatusChangeEvent(sender, e);
       }
     }
     
     internal void RaiseOnOnClickOnShape(object sender, _DTKDrawCADEvents_OnClickOnShapeEvent e) {
-      if((this.OnOnClickOnShape != null)) {
-        this.OnOnClickOnShape(sender, e);
+      if((this.OnClickOnShapeEvent != null)) {
+        this.OnClickOnShapeEvent(sender, e);
       }
     }
     
     internal void RaiseOnOnDblClickOnShape(object sender, _DTKDrawCADEvents_OnDblClickOnShapeEvent e) {
-      if((this.OnOnDblClickOnShape != null)) {
-        this.OnOnDblClickOnShape(sender, e);
+      if((this.OnDblClickOnShapeEvent != null)) {
+        this.OnDblClickOnShapeEvent(sender, e);
       }
     }
     
     internal void RaiseOnBeforeWriteData(object sender, System.EventArgs e) {
-      if((this.OnBeforeWriteData != null)) {
-        this.OnBeforeWriteData(sender, e);
+      if((this.v != null)) {
+        this.v(sender, e);
       }
     }
     
     internal void RaiseOnDoSelectionChanged(object sender, System.EventArgs e) {
-      if((this.OnDoSelectionChanged != null)) {
-        this.OnDoSelectionChanged(sender, e);
+      if((this.w != null)) {
+        this.w(sender, e);
       }
     }
     
     internal void RaiseOnDoAfterEditText(object sender, _DTKDrawCADEvents_DoAfterEditTextEvent e) {
-      if((this.OnDoAfterEditText != null)) {
-        this.OnDoAfterEditText(sender, e);
+      if((this.DoAfterEditTextEvent != null)) {
+        this.DoAfterEditTextEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoAfterEditBoxChanged(object sender, _DTKDrawCADEvents_DoAfterEditBoxChangedEvent e) {
-      if((this.OnDoAfterEditBoxChanged != null)) {
-        this.OnDoAfterEditBoxChanged(sender, e);
+      if((this.DoAfterEditBoxChangedEvent != null)) {
+        this.DoAfterEditBoxChangedEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoAfterComboBoxChanged(object sender, _DTKDrawCADEvents_DoAfterComboBoxChangedEvent e) {
-      if((this.OnDoAfterComboBoxChanged != null)) {
-        this.OnDoAfterComboBoxChanged(sender, e);
+      if((this.DoAfterComboBoxChangedEvent != null)) {
+        this.DoAfterComboBoxChangedEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoBeforeLinkCreated(object sender, _DTKDrawCADEvents_DoBeforeLinkCreatedEvent e) {
-      if((this.OnDoBeforeLinkCreated != null)) {
-        this.OnDoBeforeLinkCreated(sender, e);
+      if((this.DoBeforeLinkCreatedEvent != null)) {
+        this.DoBeforeLinkCreatedEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoStartLinkEvent(object sender, _DTKDrawCADEvents_DoStartLinkEventEvent e) {
-      if((this.OnDoStartLinkEvent != null)) {
-        this.OnDoStartLinkEvent(sender, e);
+      if((this.DoStartLinkEventEvent != null)) {
+        this.DoStartLinkEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnAfterMove(object sender, System.EventArgs e) {
-      if((this.OnAfterMove != null)) {
-        this.OnAfterMove(sender, e);
+      if((this.ae != null)) {
+        this.ae(sender, e);
       }
     }
     
     internal void RaiseOnAfterGroup(object sender, System.EventArgs e) {
-      if((this.OnAfterGroup != null)) {
-        this.OnAfterGroup(sender, e);
+      if((this.af != null)) {
+        this.af(sender, e);
       }
     }
     
     internal void RaiseOnAfterUnGroup(object sender, System.EventArgs e) {
-      if((this.OnAfterUnGroup != null)) {
-        this.OnAfterUnGroup(sender, e);
+      if((this.ag != null)) {
+        this.ag(sender, e);
       }
     }
     
     internal void RaiseOnAfterSizePoint(object sender, System.EventArgs e) {
-      if((this.OnAfterSizePoint != null)) {
-        this.OnAfterSizePoint(sender, e);
+      if((this.ah != null)) {
+        this.ah(sender, e);
       }
     }
     
     internal void RaiseOnAfterMoveLinkPoint(object sender, System.EventArgs e) {
-      if((this.OnAfterMoveLinkPoint != null)) {
-        this.OnAfterMoveLinkPoint(sender, e);
+      if((this.ai != null)) {
+        this.ai(sender, e);
       }
     }
     
     internal void RaiseOnAfterMoveCenterPoint(object sender, System.EventArgs e) {
-      if((this.OnAfterMoveCenterPoint != null)) {
-        this.OnAfterMoveCenterPoint(sender, e);
+      if((this.aj != null)) {
+        this.aj(sender, e);
       }
     }
     
     internal void RaiseOnAfterMoveAnchor(object sender, System.EventArgs e) {
-      if((this.OnAfterMoveAnchor != null)) {
-        this.OnAfterMoveAnchor(sender, e);
+      if((this.ak != null)) {
+        this.ak(sender, e);
       }
     }
     
     internal void RaiseOnAfterMoveSecondAnchor(object sender, System.EventArgs e) {
-      if((this.OnAfterMoveSecondAnchor != null)) {
-        this.OnAfterMoveSecondAnchor(sender, e);
+      if((this.al != null)) {
+        this.al(sender, e);
       }
     }
     
     internal void RaiseOnAfterMoveThirdAnchor(object sender, System.EventArgs e) {
-      if((this.OnAfterMoveThirdAnchor != null)) {
-        this.OnAfterMoveThirdAnchor(sender, e);
+      if((this.am != null)) {
+        this.am(sender, e);
       }
     }
     
     internal void RaiseOnAfterMoveFourAnchor(object sender, System.EventArgs e) {
-      if((this.OnAfterMoveFourAnchor != null)) {
-        this.OnAfterMoveFourAnchor(sender, e);
+      if((this.an != null)) {
+        this.an(sender, e);
       }
     }
     
     internal void RaiseOnAfterMoveFiveAnchor(object sender, System.EventArgs e) {
-      if((this.OnAfterMoveFiveAnchor != null)) {
-        this.OnAfterMoveFiveAnchor(sender, e);
+      if((this.ao != null)) {
+        this.ao(sender, e);
       }
     }
     
     internal void RaiseOnAfterAddPoint(object sender, System.EventArgs e) {
-      if((this.OnAfterAddPoint != null)) {
-        this.OnAfterAddPoint(sender, e);
+      if((this.ap != null)) {
+        this.ap(sender, e);
       }
     }
     
     internal void RaiseOnAfterDeletePoint(object sender, System.EventArgs e) {
-      if((this.OnAfterDeletePoint != null)) {
-        this.OnAfterDeletePoint(sender, e);
+      if((this.aq != null)) {
+        this.aq(sender, e);
       }
     }
     
     internal void RaiseOnAfterRemoveShape(object sender, System.EventArgs e) {
-      if((this.OnAfterRemoveShape != null)) {
-        this.OnAfterRemoveShape(sender, e);
+      if((this.ar != null)) {
+        this.ar(sender, e);
       }
     }
     
     internal void RaiseOnAfterResizeShape(object sender, System.EventArgs e) {
-      if((this.OnAfterResizeShape != null)) {
-        this.OnAfterResizeShape(sender, e);
+      if((this.at != null)) {
+        this.at(sender, e);
       }
     }
     
     internal void RaiseOnAfterRotateShape(object sender, System.EventArgs e) {
-      if((this.OnAfterRotateShape != null)) {
-        this.OnAfterRotateShape(sender, e);
+      if((this.au != null)) {
+        this.au(sender, e);
       }
     }
     
     internal void RaiseOnAfterAddShape(object sender, _DTKDrawCADEvents_AfterAddShapeEvent e) {
-      if((this.OnAfterAddShape != null)) {
-        this.OnAfterAddShape(sender, e);
+      if((this.AfterAddShapeEvent != null)) {
+        this.AfterAddShapeEvent(sender, e);
       }
     }
     
     internal void RaiseOnBeforeRemoveShape(object sender, _DTKDrawCADEvents_BeforeRemoveShapeEvent e) {
-      if((this.OnBeforeRemoveShape != null)) {
-        this.OnBeforeRemoveShape(sender, e);
+      if((this.BeforeRemoveShapeEvent != null)) {
+        this.BeforeRemoveShapeEvent(sender, e);
       }
     }
     
     internal void RaiseOnActionDone(object sender, _DTKDrawCADEvents_ActionDoneEvent e) {
-      if((this.OnActionDone != null)) {
-        this.OnActionDone(sender, e);
+      if((this.ActionDoneEvent != null)) {
+        this.ActionDoneEvent(sender, e);
       }
     }
     
     internal void RaiseOnDrawCustomRectEvent(object sender, System.EventArgs e) {
-      if((this.OnDrawCustomRectEvent != null)) {
-        this.OnDrawCustomRectEvent(sender, e);
+      if((this.ay != null)) {
+        this.ay(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawLinkNormalEvent(object sender, System.EventArgs e) {
-      if((this.OnDoDrawLinkNormalEvent != null)) {
-        this.OnDoDrawLinkNormalEvent(sender, e);
+      if((this.az != null)) {
+        this.az(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawLinkUpRightEvent(object sender, System.EventArgs e) {
-      if((this.OnDoDrawLinkUpRightEvent != null)) {
-        this.OnDoDrawLinkUpRightEvent(sender, e);
+      if((this.ba != null)) {
+        this.ba(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawCornerLinkEvent(object sender, System.EventArgs e) {
-      if((this.OnDoDrawCornerLinkEvent != null)) {
-        this.OnDoDrawCornerLinkEvent(sender, e);
+      if((this.bb != null)) {
+        this.bb(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawBezierLinkEvent(object sender, System.EventArgs e) {
-      if((this.OnDoDrawBezierLinkEvent != null)) {
-        this.OnDoDrawBezierLinkEvent(sender, e);
+      if((this.bc != null)) {
+        this.bc(sender, e);
       }
     }
     
     internal void RaiseOnDoRotateEvent(object sender, System.EventArgs e) {
-      if((this.OnDoRotateEvent != null)) {
-        this.OnDoRotateEvent(sender, e);
+      if((this.bd != null)) {
+        this.bd(sender, e);
       }
     }
     
     internal void RaiseOnRotateAngleEvent(object sender, _DTKDrawCADEvents_RotateAngleEvent e) {
-      if((this.OnRotateAngleEvent != null)) {
-        this.OnRotateAngleEvent(sender, e);
+      if((this.be != null)) {
+        this.be(sender, e);
       }
     }
     
     internal void RaiseOnDoCmdAutoPanEvent(object sender, System.EventArgs e) {
-      if((this.OnDoCmdAutoPanEvent != null)) {
-        this.OnDoCmdAutoPanEvent(sender, e);
+      if((this.bf != null)) {
+        this.bf(sender, e);
       }
     }
     
     internal void RaiseOnDoEditSpotEvent(object sender, System.EventArgs e) {
-      if((this.OnDoEditSpotEvent != null)) {
-        this.OnDoEditSpotEvent(sender, e);
+      if((this.bg != null)) {
+        this.bg(sender, e);
       }
     }
     
     internal void RaiseOnSetModifiedFlagEvent(object sender, System.EventArgs e) {
-      if((this.OnSetModifiedFlagEvent != null)) {
-        this.OnSetModifiedFlagEvent(sender, e);
+      if((this.bh != null)) {
+        this.bh(sender, e);
       }
     }
     
     internal void RaiseOnDoHitTest(object sender, _DTKDrawCADEvents_DoHitTestEvent e) {
-      if((this.OnDoHitTest != null)) {
-        this.OnDoHitTest(sender, e);
+      if((this.DoHitTestEvent != null)) {
+        this.DoHitTestEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoHitTestPort(object sender, _DTKDrawCADEvents_DoHitTestPortEvent e) {
-      if((this.OnDoHitTestPort != null)) {
-        this.OnDoHitTestPort(sender, e);
+      if((this.DoHitTestPortEvent != null)) {
+        this.DoHitTestPortEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoOnPrepareDC(object sender, System.EventArgs e) {
-      if((this.OnDoOnPrepareDC != null)) {
-        this.OnDoOnPrepareDC(sender, e);
+      if((this.bk != null)) {
+        this.bk(sender, e);
       }
     }
     
     internal void RaiseOnDoLButtonDown(object sender, _DTKDrawCADEvents_DoLButtonDownEvent e) {
-      if((this.OnDoLButtonDown != null)) {
-        this.OnDoLButtonDown(sender, e);
+      if((this.DoLButtonDownEvent != null)) {
+        this.DoLButtonDownEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoLButtonUp(object sender, _DTKDrawCADEvents_DoLButtonUpEvent e) {
-      if((this.OnDoLButtonUp != null)) {
-        this.OnDoLButtonUp(sender, e);
+      if((this.DoLButtonUpEvent != null)) {
+        this.DoLButtonUpEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoLButtonDblClk(object sender, _DTKDrawCADEvents_DoLButtonDblClkEvent e) {
-      if((this.OnDoLButtonDblClk != null)) {
-        this.OnDoLButtonDblClk(sender, e);
+      if((this.DoLButtonDblClkEvent != null)) {
+        this.DoLButtonDblClkEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoMouseMove(object sender, _DTKDrawCADEvents_DoMouseMoveEvent e) {
-      if((this.OnDoMouseMove != null)) {
-        this.OnDoMouseMove(sender, e);
+      if((this.DoMouseMoveEvent != null)) {
+        this.DoMouseMoveEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoRButtonDblClk(object sender, _DTKDrawCADEvents_DoRButtonDblClkEvent e) {
-      if((this.OnDoRButtonDblClk != null)) {
-        this.OnDoRButtonDblClk(sender, e);
+      if((this.DoRButtonDblClkEvent != null)) {
+        this.DoRButtonDblClkEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoRButtonDown(object sender, _DTKDrawCADEvents_DoRButtonDownEvent e) {
-      if((this.OnDoRButtonDown != null)) {
-        this.OnDoRButtonDown(sender, e);
+      if((this.DoRButtonDownEvent != null)) {
+        this.DoRButtonDownEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoRButtonUp(object sender, _DTKDrawCADEvents_DoRButtonUpEvent e) {
-      if((this.OnDoRButtonUp != null)) {
-        this.OnDoRButtonUp(sender, e);
+      if((this.DoRButtonUpEvent != null)) {
+        this.DoRButtonUpEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoSize(object sender, _DTKDrawCADEvents_DoSizeEvent e) {
-      if((this.OnDoSize != null)) {
-        this.OnDoSize(sender, e);
+      if((this.DoSizeEvent != null)) {
+        this.DoSizeEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoContextMenu(object sender, _DTKDrawCADEvents_DoContextMenuEvent e) {
-      if((this.OnDoContextMenu != null)) {
-        this.OnDoContextMenu(sender, e);
+      if((this.DoContextMenuEvent != null)) {
+        this.DoContextMenuEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawTableEvent(object sender, System.EventArgs e) {
-      if((this.OnDoDrawTableEvent != null)) {
-        this.OnDoDrawTableEvent(sender, e);
+      if((this.bu != null)) {
+        this.bu(sender, e);
       }
     }
     
     internal void RaiseOnOnContextClickBackground(object sender, _DTKDrawCADEvents_OnContextClickBackgroundEvent e) {
-      if((this.OnOnContextClickBackground != null)) {
-        this.OnOnContextClickBackground(sender, e);
+      if((this.OnContextClickBackgroundEvent != null)) {
+        this.OnContextClickBackgroundEvent(sender, e);
       }
     }
     
     internal void RaiseOnOnContextClickLink(object sender, _DTKDrawCADEvents_OnContextClickLinkEvent e) {
-      if((this.OnOnContextClickLink != null)) {
-        this.OnOnContextClickLink(sender, e);
+      if((this.OnContextClickLinkEvent != null)) {
+        this.OnContextClickLinkEvent(sender, e);
       }
     }
     
     internal void RaiseOnOnContextClickShape(object sender, _DTKDrawCADEvents_OnContextClickShapeEvent e) {
-      if((this.OnOnContextClickShape != null)) {
-        this.OnOnContextClickShape(sender, e);
+      if((this.OnContextClickShapeEvent != null)) {
+        this.OnContextClickShapeEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoInitShowLabel(object sender, _DTKDrawCADEvents_DoInitShowLabelEvent e) {
-      if((this.OnDoInitShowLabel != null)) {
-        this.OnDoInitShowLabel(sender, e);
+      if((this.DoInitShowLabelEvent != null)) {
+        this.DoInitShowLabelEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoubleClickOnShape(object sender, _DTKDrawCADEvents_DoubleClickOnShapeEvent e) {
-      if((this.OnDoubleClickOnShape != null)) {
-        this.OnDoubleClickOnShape(sender, e);
+      if((this.DoubleClickOnShapeEvent != null)) {
+        this.DoubleClickOnShapeEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoZoomToSelection(object sender, System.EventArgs e) {
-      if((this.OnDoZoomToSelection != null)) {
-        this.OnDoZoomToSelection(sender, e);
+      if((this.DoZoomToSelectionEvent != null)) {
+        this.DoZoomToSelectionEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoShowHeaderAndFooterDlgEvent(object sender, System.EventArgs e) {
-      if((this.OnDoShowHeaderAndFooterDlgEvent != null)) {
-        this.OnDoShowHeaderAndFooterDlgEvent(sender, e);
+      if((this.DoShowHeaderAndFooterDlgEventEvent != null)) {
+        this.DoShowHeaderAndFooterDlgEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoShowTextDlgEvent(object sender, System.EventArgs e) {
-      if((this.OnDoShowTextDlgEvent != null)) {
-        this.OnDoShowTextDlgEvent(sender, e);
+      if((this.DoShowTextDlgEventEvent != null)) {
+        this.DoShowTextDlgEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoShowBulletsDlgEvent(object sender, System.EventArgs e) {
-      if((this.OnDoShowBulletsDlgEvent != null)) {
-        this.OnDoShowBulletsDlgEvent(sender, e);
+      if((this.DoShowBulletsDlgEventEvent != null)) {
+        this.DoShowBulletsDlgEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoShowLineDlgEvent(object sender, System.EventArgs e) {
-      if((this.OnDoShowLineDlgEvent != null)) {
-        this.OnDoShowLineDlgEvent(sender, e);
+      if((this.DoShowLineDlgEventEvent != null)) {
+        this.DoShowLineDlgEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoShowFillDlgEvent(object sender, System.EventArgs e) {
-      if((this.OnDoShowFillDlgEvent != null)) {
-        this.OnDoShowFillDlgEvent(sender, e);
+      if((this.DoShowFillDlgEventEvent != null)) {
+        this.DoShowFillDlgEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoShowShadowDlgEvent(object sender, System.EventArgs e) {
-      if((this.OnDoShowShadowDlgEvent != null)) {
-        this.OnDoShowShadowDlgEvent(sender, e);
+      if((this.DoShowShadowDlgEventEvent != null)) {
+        this.DoShowShadowDlgEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoShowEventDlgEvent(object sender, System.EventArgs e) {
-      if((this.OnDoShowEventDlgEvent != null)) {
-        this.OnDoShowEventDlgEvent(sender, e);
+      if((this.DoShowEventDlgEventEvent != null)) {
+        this.DoShowEventDlgEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoShowCustomDlgEvent(object sender, System.EventArgs e) {
-      if((this.OnDoShowCustomDlgEvent != null)) {
-        this.OnDoShowCustomDlgEvent(sender, e);
+      if((this.DoShowCustomDlgEventEvent != null)) {
+        this.DoShowCustomDlgEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawSelectEvent(object sender, System.EventArgs e) {
-      if((this.OnDoDrawSelectEvent != null)) {
-        this.OnDoDrawSelectEvent(sender, e);
+      if((this.DoDrawSelectEventEvent != null)) {
+        this.DoDrawSelectEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawLineEvent(object sender, System.EventArgs e) {
-      if((this.OnDoDrawLineEvent != null)) {
-        this.OnDoDrawLineEvent(sender, e);
+      if((this.DoDrawLineEventEvent != null)) {
+        this.DoDrawLineEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawArrowLineEvent(object sender, System.EventArgs e) {
-      if((this.OnDoDrawArrowLineEvent != null)) {
-        this.OnDoDrawArrowLineEvent(sender, e);
+      if((this.DoDrawArrowLineEventEvent != null)) {
+        this.DoDrawArrowLineEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawCrossLineEvent(object sender, System.EventArgs e) {
-      if((this.OnDoDrawCrossLineEvent != null)) {
-        this.OnDoDrawCrossLineEvent(sender, e);
+      if((this.DoDrawCrossLineEventEvent != null)) {
+        this.DoDrawCrossLineEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawArrowBezierLineEvent(object sender, System.EventArgs e) {
-      if((this.OnDoDrawArrowBezierLineEvent != null)) {
-        this.OnDoDrawArrowBezierLineEvent(sender, e);
+      if((this.DoDrawArrowBezierLineEventEvent != null)) {
+        this.DoDrawArrowBezierLineEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawDimLineEvent(object sender, System.EventArgs e) {
-      if((this.OnDoDrawDimLineEvent != null)) {
-        this.OnDoDrawDimLineEvent(sender, e);
+      if((this.DoDrawDimLineEventEvent != null)) {
+        this.DoDrawDimLineEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawFreeLineEvent(object sender, System.EventArgs e) {
-      if((this.OnDoDrawFreeLineEvent != null)) {
-        this.OnDoDrawFreeLineEvent(sender, e);
+      if((this.DoDrawFreeLineEventEvent != null)) {
+        this.DoDrawFreeLineEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawFreeCloseLineEvent(object sender, System.EventArgs e) {
-      if((this.OnDoDrawFreeCloseLineEvent != null)) {
-        this.OnDoDrawFreeCloseLineEvent(sender, e);
+      if((this.DoDrawFreeCloseLineEventEvent != null)) {
+        this.DoDrawFreeCloseLineEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawPolyLineEvent(object sender, System.EventArgs e) {
-      if((this.OnDoDrawPolyLineEvent != null)) {
-        this.OnDoDrawPolyLineEvent(sender, e);
+      if((this.DoDrawPolyLineEventEvent != null)) {
+        this.DoDrawPolyLineEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawPolygonEvent(object sender, System.EventArgs e) {
-      if((this.OnDoDrawPolygonEvent != null)) {
-        this.OnDoDrawPolygonEvent(sender, e);
+      if((this.DoDrawPolygonEventEvent != null)) {
+        this.DoDrawPolygonEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawEllipseEvent(object sender, System.EventArgs e) {
-      if((this.OnDoDrawEllipseEvent != null)) {
-        this.OnDoDrawEllipseEvent(sender, e);
+      if((this.DoDrawEllipseEventEvent != null)) {
+        this.DoDrawEllipseEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawRectangleEvent(object sender, System.EventArgs e) {
-      if((this.OnDoDrawRectangleEvent != null)) {
-        this.OnDoDrawRectangleEvent(sender, e);
+      if((this.DoDrawRectangleEventEvent != null)) {
+        this.DoDrawRectangleEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawRoundRectEvent(object sender, System.EventArgs e) {
-      if((this.OnDoDrawRoundRectEvent != null)) {
-        this.OnDoDrawRoundRectEvent(sender, e);
+      if((this.DoDrawRoundRectEventEvent != null)) {
+        this.DoDrawRoundRectEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawCloseBezierEvent(object sender, System.EventArgs e) {
-      if((this.OnDoDrawCloseBezierEvent != null)) {
-        this.OnDoDrawCloseBezierEvent(sender, e);
+      if((this.DoDrawCloseBezierEventEvent != null)) {
+        this.DoDrawCloseBezierEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawBezierLineEvent(object sender, System.EventArgs e) {
-      if((this.OnDoDrawBezierLineEvent != null)) {
-        this.OnDoDrawBezierLineEvent(sender, e);
+      if((this.DoDrawBezierLineEventEvent != null)) {
+        this.DoDrawBezierLineEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawStaticEvent(object sender, System.EventArgs e) {
-      if((this.OnDoDrawStaticEvent != null)) {
-        this.OnDoDrawStaticEvent(sender, e);
+      if((this.DoDrawStaticEventEvent != null)) {
+        this.DoDrawStaticEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawButtonEvent(object sender, System.EventArgs e) {
-      if((this.OnDoDrawButtonEvent != null)) {
-        this.OnDoDrawButtonEvent(sender, e);
+      if((this.DoDrawButtonEventEvent != null)) {
+        this.DoDrawButtonEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawImage(object sender, System.EventArgs e) {
-      if((this.OnDoDrawImage != null)) {
-        this.OnDoDrawImage(sender, e);
+      if((this.DoDrawImageEvent != null)) {
+        this.DoDrawImageEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawPortEvent(object sender, System.EventArgs e) {
-      if((this.OnDoDrawPortEvent != null)) {
-        this.OnDoDrawPortEvent(sender, e);
+      if((this.DoDrawPortEventEvent != null)) {
+        this.DoDrawPortEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoInitialUpdate(object sender, System.EventArgs e) {
-      if((this.OnDoInitialUpdate != null)) {
-        this.OnDoInitialUpdate(sender, e);
+      if((this.DoInitialUpdateEvent != null)) {
+        this.DoInitialUpdateEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoSizeCanvas(object sender, _DTKDrawCADEvents_DoSizeCanvasEvent e) {
-      if((this.OnDoSizeCanvas != null)) {
-        this.OnDoSizeCanvas(sender, e);
+      if((this.DoSizeCanvasEvent != null)) {
+        this.DoSizeCanvasEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoInitCreateShape(object sender, _DTKDrawCADEvents_DoInitCreateShapeEvent e) {
-      if((this.OnDoInitCreateShape != null)) {
-        this.OnDoInitCreateShape(sender, e);
+      if((this.DoInitCreateShapeEvent != null)) {
+        this.DoInitCreateShapeEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoReadData(object sender, System.EventArgs e) {
-      if((this.OnDoReadData != null)) {
-        this.OnDoReadData(sender, e);
+      if((this.DoReadDataEvent != null)) {
+        this.DoReadDataEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoWriteData(object sender, _DTKDrawCADEvents_DoWriteDataEvent e) {
-      if((this.OnDoWriteData != null)) {
-        this.OnDoWriteData(sender, e);
+      if((this.DoWriteDataEvent != null)) {
+        this.DoWriteDataEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoExport(object sender, System.EventArgs e) {
-      if((this.OnDoExport != null)) {
-        this.OnDoExport(sender, e);
+      if((this.DoExportEvent != null)) {
+        this.DoExportEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoUndo(object sender, System.EventArgs e) {
-      if((this.OnDoUndo != null)) {
-        this.OnDoUndo(sender, e);
+      if((this.DoUndoEvent != null)) {
+        this.DoUndoEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoRedo(object sender, System.EventArgs e) {
-      if((this.OnDoRedo != null)) {
-        this.OnDoRedo(sender, e);
+      if((this.dm != null)) {
+        this.dm(sender, e);
       }
     }
     
     internal void RaiseOnDoCut(object sender, System.EventArgs e) {
-      if((this.OnDoCut != null)) {
-        this.OnDoCut(sender, e);
+      if((this.dn != null)) {
+        this.dn(sender, e);
       }
     }
     
     internal void RaiseOnDoCopy(object sender, System.EventArgs e) {
-      if((this.OnDoCopy != null)) {
-        this.OnDoCopy(sender, e);
+      if((this.dp != null)) {
+        this.dp(sender, e);
       }
     }
     
     internal void RaiseOnDoPaste(object sender, System.EventArgs e) {
-      if((this.OnDoPaste != null)) {
-        this.OnDoPaste(sender, e);
+      if((this.dq != null)) {
+        this.dq(sender, e);
       }
     }
     
     internal void RaiseOnDoClear(object sender, System.EventArgs e) {
-      if((this.OnDoClear != null)) {
-        this.OnDoClear(sender, e);
+      if((this.dr != null)) {
+        this.dr(sender, e);
       }
     }
     
     internal void RaiseOnDoClearAll(object sender, System.EventArgs e) {
-      if((this.OnDoClearAll != null)) {
-        this.OnDoClearAll(sender, e);
+      if((this.ds != null)) {
+        this.ds(sender, e);
       }
     }
     
     internal void RaiseOnDoSelectAll(object sender, System.EventArgs e) {
-      if((this.OnDoSelectAll != null)) {
-        this.OnDoSelectAll(sender, e);
+      if((this.dt != null)) {
+        this.dt(sender, e);
       }
     }
     
     internal void RaiseOnDoSetShowGrid(object sender, System.EventArgs e) {
-      if((this.OnDoSetShowGrid != null)) {
-        this.OnDoSetShowGrid(sender, e);
+      if((this.du != null)) {
+        this.du(sender, e);
       }
     }
     
     internal void RaiseOnDoGridPropChange(object sender, System.EventArgs e) {
-      if((this.OnDoGridPropChange != null)) {
-        this.OnDoGridPropChange(sender, e);
+      if((this.dv != null)) {
+        this.dv(sender, e);
       }
     }
     
     internal void RaiseOnDoSetDesignMode(object sender, System.EventArgs e) {
-      if((this.OnDoSetDesignMode != null)) {
-        this.OnDoSetDesignMode(sender, e);
+      if((this.dw != null)) {
+        this.dw(sender, e);
       }
     }
     
     internal void RaiseOnDoSetSnapToGrid(object sender, System.EventArgs e) {
-      if((this.OnDoSetSnapToGrid != null)) {
-        this.OnDoSetSnapToGrid(sender, e);
+      if((this.dx != null)) {
+        this.dx(sender, e);
       }
     }
     
     internal void RaiseOnDoSetGlueToHandle(object sender, System.EventArgs e) {
-      if((this.OnDoSetGlueToHandle != null)) {
-        this.OnDoSetGlueToHandle(sender, e);
+      if((this.dy != null)) {
+        this.dy(sender, e);
       }
     }
     
     internal void RaiseOnDoSetShowPort(object sender, System.EventArgs e) {
-      if((this.OnDoSetShowPort != null)) {
-        this.OnDoSetShowPort(sender, e);
+      if((this.dz != null)) {
+        this.dz(sender, e);
       }
     }
     
     internal void RaiseOnDoZoomPercent(object sender, _DTKDrawCADEvents_DoZoomPercentEvent e) {
-      if((this.OnDoZoomPercent != null)) {
-        this.OnDoZoomPercent(sender, e);
+      if((this.DoZoomPercentEvent != null)) {
+        this.DoZoomPercentEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoZoomIn(object sender, System.EventArgs e) {
-      if((this.OnDoZoomIn != null)) {
-        this.OnDoZoomIn(sender, e);
+      if((this.eb != null)) {
+        this.eb(sender, e);
       }
     }
     
     internal void RaiseOnDoZoomOut(object sender, System.EventArgs e) {
-      if((this.OnDoZoomOut != null)) {
-        this.OnDoZoomOut(sender, e);
+      if((this.ec != null)) {
+        this.ec(sender, e);
       }
     }
     
     internal void RaiseOnDoZoomToFitPage(object sender, System.EventArgs e) {
-      if((this.OnDoZoomToFitPage != null)) {
-        this.OnDoZoomToFitPage(sender, e);
+      if((this.ed != null)) {
+        this.ed(sender, e);
       }
     }
     
     internal void RaiseOnDoZoomToFitPageHeight(object sender, System.EventArgs e) {
-      if((this.OnDoZoomToFitPageHeight != null)) {
-        this.OnDoZoomToFitPageHeight(sender, e);
+      if((this.ee != null)) {
+        this.ee(sender, e);
       }
     }
     
     internal void RaiseOnDoZoomToFitPageWidth(object sender, System.EventArgs e) {
-      if((this.OnDoZoomToFitPageWidth != null)) {
-        this.OnDoZoomToFitPageWidth(sender, e);
+      if((this.ef != null)) {
+        this.ef(sender, e);
       }
     }
     
     internal void RaiseOnDoZoomToFitSelect(object sender, System.EventArgs e) {
-      if((this.OnDoZoomToFitSelect != null)) {
-        this.OnDoZoomToFitSelect(sender, e);
+      if((this.eg != null)) {
+        this.eg(sender, e);
       }
     }
     
     internal void RaiseOnDoZoomToRect(object sender, _DTKDrawCADEvents_DoZoomToRectEvent e) {
-      if((this.OnDoZoomToRect != null)) {
-        this.OnDoZoomToRect(sender, e);
+      if((this.DoZoomToRectEvent != null)) {
+        this.DoZoomToRectEvent(sender, e);
       }
     }
 }
@@ -1083,6 +1083,374 @@ public class _DTKDrawCADEvents_OnClickOnShapeEvent {
         this.shape = shape;
         this.x = x;
         this.y = y;
+    }
+}
+public class _DTKDrawCADEvents_ActionDoneEvent {
+    
+    public int nAction;
+    
+    public _DTKDrawCADEvents_ActionDoneEvent(int nAction) {
+        this.nAction = nAction;
+    }
+}
+
+public class _DTKDrawCADEvents_AfterAddShapeEvent {
+    
+    public int shape;
+    
+    public _DTKDrawCADEvents_AfterAddShapeEvent(int shape) {
+        this.shape = shape;
+    }
+}
+
+public class _DTKDrawCADEvents_BeforeRemoveShapeEvent {
+    
+    public int shape;
+    
+    public int nEnable;
+    
+    public _DTKDrawCADEvents_BeforeRemoveShapeEvent(int shape, int nEnable) {
+        this.shape = shape;
+        this.nEnable = nEnable;
+    }
+}
+
+public class _DTKDrawCADEvents_DoAfterComboBoxChangedEvent {
+    
+    public int shape;
+    
+    public short nCurSel;
+    
+    public _DTKDrawCADEvents_DoAfterComboBoxChangedEvent(int shape, short nCurSel) {
+        this.shape = shape;
+        this.nCurSel = nCurSel;
+    }
+}
+
+public class _DTKDrawCADEvents_DoAfterEditBoxChangedEvent {
+    
+    public int shape;
+    
+    public string strText;
+    
+    public _DTKDrawCADEvents_DoAfterEditBoxChangedEvent(int shape, string strText) {
+        this.shape = shape;
+        this.strText = strText;
+    }
+}
+
+public class _DTKDrawCADEvents_DoAfterEditTextEvent {
+    
+    public int shape;
+    
+    public string strText;
+    
+    public _DTKDrawCADEvents_DoAfterEditTextEvent(int shape, string strText) {
+        this.shape = shape;
+        this.strText = strText;
+    }
+}
+
+public class _DTKDrawCADEvents_DoBeforeLinkCreatedEvent {
+    
+    public int portFrom;
+    
+    public int portTo;
+    
+    public int nEnable;
+    
+    public _DTKDrawCADEvents_DoBeforeLinkCreatedEvent(int portFrom, int portTo, int nEnable) {
+        this.portFrom = portFrom;
+        this.portTo = portTo;
+        this.nEnable = nEnable;
+    }
+}
+
+public class _DTKDrawCADEvents_DoContextMenuEvent {
+    
+    public int x;
+    
+    public int y;
+    
+    public _DTKDrawCADEvents_DoContextMenuEvent(int x, int y) {
+        this.x = x;
+        this.y = y;
+    }
+}
+
+public class _DTKDrawCADEvents_DoHitTestEvent {
+    
+    public int shape;
+    
+    public int x;
+    
+    public int y;
+    
+    public _DTKDrawCADEvents_DoHitTestEvent(int shape, int x, int y) {
+        this.shape = shape;
+        this.x = x;
+        this.y = y;
+    }
+}
+
+public class _DTKDrawCADEvents_DoHitTestPortEvent {
+    
+    public int port;
+    
+    public int x;
+    
+    public int y;
+    
+    public _DTKDrawCADEvents_DoHitTestPortEvent(int port, int x, int y) {
+        this.port = port;
+        this.x = x;
+        this.y = y;
+    }
+}
+
+public class _DTKDrawCADEvents_DoInitCreateShapeEvent {
+    
+    public int shape;
+    
+    public _DTKDrawCADEvents_DoInitCreateShapeEvent(int shape) {
+        this.shape = shape;
+    }
+}
+
+public class _DTKDrawCADEvents_DoInitShowLabelEvent {
+    
+    public int shape;
+    
+    public _DTKDrawCADEvents_DoInitShowLabelEvent(int shape) {
+        this.shape = shape;
+    }
+}
+
+public class _DTKDrawCADEvents_DoLButtonDblClkEvent {
+    
+    public int x;
+    
+    public int y;
+    
+    public _DTKDrawCADEvents_DoLButtonDblClkEvent(int x, int y) {
+        this.x = x;
+        this.y = y;
+    }
+}
+
+public class _DTKDrawCADEvents_DoLButtonDownEvent {
+    
+    public int x;
+    
+    public int y;
+    
+    public _DTKDrawCADEvents_DoLButtonDownEvent(int x, int y) {
+        this.x = x;
+        this.y = y;
+    }
+}
+
+public class _DTKDrawCADEvents_DoLButtonUpEvent {
+    
+    public int x;
+    
+    public int y;
+    
+    public _DTKDrawCADEvents_DoLButtonUpEvent(int x, int y) {
+        this.x = x;
+        this.y = y;
+    }
+}
+
+public class _DTKDrawCADEvents_DoMouseMoveEvent {
+    
+    public int x;
+    
+    public int y;
+    
+    public _DTKDrawCADEvents_DoMouseMoveEvent(int x, int y) {
+        this.x = x;
+        this.y = y;
+    }
+}
+
+public class _DTKDrawCADEvents_DoRButtonDblClkEvent {
+    
+    public int x;
+    
+    public int y;
+    
+    public _DTKDrawCADEvents_DoRButtonDblClkEvent(int x, int y) {
+        this.x = x;
+        this.y = y;
+    }
+}
+
+public class _DTKDrawCADEvents_DoRButtonDownEvent {
+    
+    public int x;
+    
+    public int y;
+    
+    public _DTKDrawCADEvents_DoRButtonDownEvent(int x, int y) {
+        this.x = x;
+        this.y = y;
+    }
+}
+
+public class _DTKDrawCADEvents_DoRButtonUpEvent {
+    
+    public int x;
+    
+    public int y;
+    
+    public _DTKDrawCADEvents_DoRButtonUpEvent(int x, int y) {
+        this.x = x;
+        this.y = y;
+    }
+}
+
+public class _DTKDrawCADEvents_DoSizeEvent {
+    
+    public int cx;
+    
+    public int cy;
+    
+    public _DTKDrawCADEvents_DoSizeEvent(int cx, int cy) {
+        this.cx = cx;
+        this.cy = cy;
+    }
+}
+
+public class _DTKDrawCADEvents_DoSizeCanvasEvent {
+    
+    public int szWidth;
+    
+    public int szHeight;
+    
+    public _DTKDrawCADEvents_DoSizeCanvasEvent(int szWidth, int szHeight) {
+        this.szWidth = szWidth;
+        this.szHeight = szHeight;
+    }
+}
+
+public class _DTKDrawCADEvents_DoStartLinkEventEvent {
+    
+    public int port;
+    
+    public _DTKDrawCADEvents_DoStartLinkEventEvent(int port) {
+        this.port = port;
+    }
+}
+
+public class _DTKDrawCADEvents_DoWriteDataEvent {
+    
+    public string lpszFileName;
+    
+    public _DTKDrawCADEvents_DoWriteDataEvent(string lpszFileName) {
+        this.lpszFileName = lpszFileName;
+    }
+}
+
+public class _DTKDrawCADEvents_DoZoomPercentEvent {
+    
+    public int nZoom;
+    
+    public _DTKDrawCADEvents_DoZoomPercentEvent(int nZoom) {
+        this.nZoom = nZoom;
+    }
+}
+
+public class _DTKDrawCADEvents_DoZoomToRectEvent {
+    
+    public int xLeft;
+    
+    public int yTop;
+    
+    public int xRight;
+    
+    public int yBottom;
+    
+    public _DTKDrawCADEvents_DoZoomToRectEvent(int xLeft, int yTop, int xRight, int yBottom) {
+        this.xLeft = xLeft;
+        this.yTop = yTop;
+        this.xRight = xRight;
+        this.yBottom = yBottom;
+    }
+}
+
+public class _DTKDrawCADEvents_DoubleClickOnShapeEvent {
+    
+    public int shape;
+    
+    public _DTKDrawCADEvents_DoubleClickOnShapeEvent(int shape) {
+        this.shape = shape;
+    }
+}
+
+public class _DTKDrawCADEvents_OnContextClickBackgroundEvent {
+    
+    public int x;
+    
+    public int y;
+    
+    public _DTKDrawCADEvents_OnContextClickBackgroundEvent(int x, int y) {
+        this.x = x;
+        this.y = y;
+    }
+}
+
+public class _DTKDrawCADEvents_OnContextClickLinkEvent {
+    
+    public int link;
+    
+    public int x;
+    
+    public int y;
+    
+    public _DTKDrawCADEvents_OnContextClickLinkEvent(int link, int x, int y) {
+        this.link = link;
+        this.x = x;
+        this.y = y;
+    }
+}
+
+public class _DTKDrawCADEvents_OnContextClickShapeEvent {
+    
+    public int shape;
+    
+    public int x;
+    
+    public int y;
+    
+    public _DTKDrawCADEvents_OnContextClickShapeEvent(int shape, int x, int y) {
+        this.shape = shape;
+        this.x = x;
+        this.y = y;
+    }
+}
+
+public class _DTKDrawCADEvents_OnDblClickOnShapeEvent {
+    
+    public int shape;
+    
+    public int x;
+    
+    public int y;
+    
+    public _DTKDrawCADEvents_OnDblClickOnShapeEvent(int shape, int x, int y) {
+        this.shape = shape;
+        this.x = x;
+        this.y = y;
+    }
+}
+
+public class _DTKDrawCADEvents_RotateAngleEvent {
+    
+    public int nAngle;
+    
+    public _DTKDrawCADEvents_RotateAngleEvent(int nAngle) {
+        this.nAngle = nAngle;
     }
 }
 }

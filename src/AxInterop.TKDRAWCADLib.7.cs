@@ -365,5 +365,313 @@ namespace AxTKDRAWCADLib {
     public delegate void _DTKDrawCADEvents_RotateAngleEventHandler(
                 object sender, 
                 _DTKDrawCADEvents_RotateAngleEvent e);
+
+    
+    /// <summary>
+    ///Handler for the ActionDone event
+    ///</summary>
+    /// <param name="sender">
+    ///The source of the event
+    ///</param>
+    /// <param name="e">
+    ///A ActionDoneEvent that contains the event data
+    ///</param>
+    public delegate void _DTKDrawCADEvents_ActionDoneEventHandler(
+                object sender, 
+                _DTKDrawCADEvents_ActionDoneEvent e);
+
+    
+    /// <summary>
+    ///Handler for the AfterAddShape event
+    ///</summary>
+    /// <param name="sender">
+    ///The source of the event
+    ///</param>
+    /// <param name="e">
+    ///A AfterAddShapeEvent that contains the event data
+    ///</param>
+    public delegate void _DTKDrawCADEvents_AfterAddShapeEventHandler(
+                object sender, 
+                _DTKDrawCADEvents_AfterAddShapeEvent e);
+
+    
+    /// <summary>
+    ///Handler for the AfterTextEnter event
+    ///</summary>
+    /// <param name="sender">
+    ///The source of the event
+    ///</param>
+    /// <param name="e">
+    ///A AfterTextEnterEvent that contains the event data
+    ///</param>
+    public delegate void _DTKDrawCADEvents_AfterTextEnterEventHandler(
+                object sender, 
+                _DTKDrawCADEvents_AfterTextEnterEvent e);
+
+    
+    /// <summary>
+    ///Handler for the AllowEditing event
+    ///</summary>
+    /// <param name="sender">
+    ///The source of the event
+    ///</param>
+    /// <param name="e">
+    ///A AllowEditingEvent that contains the event data
+    ///</param>
+    public delegate void _DTKDrawCADEvents_AllowEditingEventHandler(
+                object sender, 
+                _DTKDrawCADEvents_AllowEditingEvent e);
+
+    
+    /// <summary>
+    ///Handler for the BeforeChangeLinkPort event
+    ///</summary>
+    /// <param name="sender">
+    ///The source of the event
+    ///</param>
+    /// <param name="e">
+    ///A BeforeChangeLinkPortEvent that contains the event data
+    ///</param>
+    public delegate void _DTKDrawCADEvents_BeforeChangeLinkPortEventHandler(
+                object sender, 
+                _DTKDrawCADEvents_BeforeChangeLinkPortEvent e);
+
+    
+    /// <summary>
+    ///Handler for the BeforeDeleteShape event
+    ///</summary>
+    /// <param name="sender">
+    ///The source of the event
+    ///</param>
+    /// <param name="e">
+    ///A BeforeDeleteShapeEvent that contains the event data
+    ///</param>
+    public delegate void _DTKDrawCADEvents_BeforeDeleteShapeEventHandler(
+                object sender, 
+                _DTKDrawCADEvents_BeforeDeleteShapeEvent e);
+
+    
+    /// <summary>
+    ///Handler for the BeforeDoubleClickOnShape event
+    ///</summary>
+    /// <param name="sender">
+    ///The source of the event
+    ///</param>
+    /// <param name="e">
+    ///A BeforeDoubleClickOnShapeEvent that contains the event data
+    ///</param>
+    public delegate void _DTKDrawCADEvents_BeforeDoubleClickOnShapeEventHandler(
+                object sender, 
+                _DTKDrawCADEvents_BeforeDoubleClickOnShapeEvent e);
+
+    
+    /// <summary>
+    ///Handler for the BeforeDragShape event
+    ///</summary>
+    /// <param name="sender">
+    ///The source of the event
+    ///</param>
+    /// <param name="e">
+    ///A BeforeDragShapeEvent that contains the event data
+    ///</param>
+    public delegate void _DTKDrawCADEvents_BeforeDragShapeEventHandler(
+                object sender, 
+                _DTKDrawCADEvents_BeforeDragShapeEvent e);
+
+    
+    /// <summary>
+    ///Handler for the BeforeDrawLink event
+    ///</summary>
+    /// <param name="sender">
+    ///The source of the event
+    ///</param>
+    /// <param name="e">
+    ///A BeforeDrawLinkEvent that contains the event data
+    ///</param>
+    public delegate void _DTKDrawCADEvents_BeforeDrawLinkEventHandler(
+                object sender, 
+                _DTKDrawCADEvents_BeforeDrawLinkEvent e);
+
+    
+    /// <summary>
+    ///Handler for the BeforeDrawToImage event
+    ///</summary>
+    /// <param name="sender">
+    ///The source of the event
+    ///</param>
+    /// <param name="e">
+    ///A BeforeDrawToImageEvent that contains the event data
+    ///</param>
+    public delegate void _DTKDrawCADEvents_BeforeDrawToImageEventHandler(
+                object sender, 
+                _DTKDrawCADEvents_BeforeDrawToImageEvent e);
+
+    
+    /// <summary>
+    ///Handler for the BeforeLinkAdded event
+    ///</summary>
+    /// <param name="sender">
+    ///The source of the event
+    ///</param>
+    /// <param name="e">
+    ///A BeforeLinkAddedEvent that contains the event data
+    ///</param>
+    public delegate void _DTKDrawCADEvents_BeforeLinkAddedEventHandler(
+                object sender, 
+                _DTKDrawCADEvents_BeforeLinkAddedEvent e);
+
+    
+    /// <summary>
+    ///Handler for the BeforeLinkCreated event
+    ///</summary>
+    /// <param name="sender">
+    ///The source of the event
+    ///</param>
+    /// <param name="e">
+    ///A BeforeLinkCreatedEvent that contains the event data
+    ///</param>
+    public delegate void _DTKDrawCADEvents_BeforeLinkCreatedEventHandler(
+                object sender, 
+                _DTKDrawCADEvents_BeforeLinkCreatedEvent e);
+
+    
+    /// <summary>
+    ///Handler for the BeforeRemoveShape event
+    ///</summary>
+    /// <param name="sender">
+    ///The source of the event
+    ///</param>
+    /// <param name="e">
+    ///A BeforeRemoveShapeEvent that contains the event data
+    ///</param>
+    public delegate void _DTKDrawCADEvents_BeforeRemoveShapeEventHandler(
+                object sender, 
+                _DTKDrawCADEvents_BeforeRemoveShapeEvent e);
+
+    
+    /// <summary>
+    ///Handler for the BeforeShapeDrop event
+    ///</summary>
+    /// <param name="sender">
+    ///The source of the event
+    ///</param>
+    /// <param name="e">
+    ///A BeforeShapeDropEvent that contains the event data
+    ///</param>
+    public delegate void _DTKDrawCADEvents_BeforeShapeDropEventHandler(
+                object sender, 
+                _DTKDrawCADEvents_BeforeShapeDropEvent e);
+
+    
+    /// <summary>
+    ///Handler for the ButtonClicked event
+    ///</summary>
+    /// <param name="sender">
+    ///The source of the event
+    ///</param>
+    /// <param name="e">
+    ///A ButtonClickedEvent that contains the event data
+    ///</param>
+    public delegate void _DTKDrawCADEvents_ButtonClickedEventHandler(
+                object sender, 
+                _DTKDrawCADEvents_ButtonClickedEvent e);
+
+    
+    /// <summary>
+    ///Handler for the DoAfterComboBoxChanged event
+    ///</summary>
+    /// <param name="sender">
+    ///The source of the event
+    ///</param>
+    /// <param name="e">
+    ///A DoAfterComboBoxChangedEvent that contains the event data
+    ///</param>
+    public delegate void _DTKDrawCADEvents_DoAfterComboBoxChangedEventHandler(
+                object sender, 
+                _DTKDrawCADEvents_DoAfterComboBoxChangedEvent e);
+
+    
+    /// <summary>
+    ///Handler for the DoAfterEditBoxChanged event
+    ///</summary>
+    /// <param name="sender">
+    ///The source of the event
+    ///</param>
+    /// <param name="e">
+    ///A DoAfterEditBoxChangedEvent that contains the event data
+    ///</param>
+    public delegate void _DTKDrawCADEvents_DoAfterEditBoxChangedEventHandler(
+                object sender, 
+                _DTKDrawCADEvents_DoAfterEditBoxChangedEvent e);
+
+    
+    /// <summary>
+    ///Handler for the DoAfterEditText event
+    ///</summary>
+    /// <param name="sender">
+    ///The source of the event
+    ///</param>
+    /// <param name="e">
+    ///A DoAfterEditTextEvent that contains the event data
+    ///</param>
+    public delegate void _DTKDrawCADEvents_DoAfterEditTextEventHandler(
+                object sender, 
+                _DTKDrawCADEvents_DoAfterEditTextEvent e);
+
+    
+    /// <summary>
+    ///Handler for the DoBeforeLinkCreated event
+    ///</summary>
+    /// <param name="sender">
+    ///The source of the event
+    ///</param>
+    /// <param name="e">
+    ///A DoBeforeLinkCreatedEvent that contains the event data
+    ///</param>
+    public delegate void _DTKDrawCADEvents_DoBeforeLinkCreatedEventHandler(
+                object sender, 
+                _DTKDrawCADEvents_DoBeforeLinkCreatedEvent e);
+
+    
+    /// <summary>
+    ///Handler for the DoContextMenu event
+    ///</summary>
+    /// <param name="sender">
+    ///The source of the event
+    ///</param>
+    /// <param name="e">
+    ///A DoContextMenuEvent that contains the event data
+    ///</param>
+    public delegate void _DTKDrawCADEvents_DoContextMenuEventHandler(
+                object sender, 
+                _DTKDrawCADEvents_DoContextMenuEvent e);
+
+    
+    /// <summary>
+    ///Handler for the DoHitTest event
+    ///</summary>
+    /// <param name="sender">
+    ///The source of the event
+    ///</param>
+    /// <param name="e">
+    ///A DoHitTestEvent that contains the event data
+    ///</param>
+    public delegate void _DTKDrawCADEvents_DoHitTestEventHandler(
+                object sender, 
+                _DTKDrawCADEvents_DoHitTestEvent e);
+
+    
+    /// <summary>
+    ///Handler for the DoHitTestPort event
+    ///</summary>
+    /// <param name="sender">
+    ///The source of the event
+    ///</param>
+    /// <param name="e">
+    ///A DoHitTestPortEvent that contains the event data
+    ///</param>
+    public delegate void _DTKDrawCADEvents_DoHitTestPortEventHandler(
+                object sender, 
+                _DTKDrawCADEvents_DoHitTestPortEvent e);
 }
 #pragma warning restore 1591

@@ -16,18 +16,36 @@ namespace AxTKDRAWCADLib
     
     public partial class AxTKDrawCAD : System.Windows.Forms.AxHost
     {
+        private System.EventHandler v;
+        private System.EventHandler w;
+        private System.EventHandler ae;
+        private System.EventHandler af;
+        private System.EventHandler ag;
+        private System.EventHandler ah;
+        private System.EventHandler ai;
+        private System.EventHandler aj;
+        private System.EventHandler ak;
+        private System.EventHandler al;
+        private System.EventHandler am;
+        private System.EventHandler an;
+        private System.EventHandler ao;
+        private System.EventHandler ap;
+        private System.EventHandler aq;
+        private System.EventHandler ar;
+        private System.EventHandler at;
+        private System.EventHandler au;
         
         /// <summary>
-        /// Subscriptions to OnSwitchOpen are kept in q, and both accessors change q only through
+        /// Subscriptions to OnSwitchOpen are kept in OnSwitchOpenEvent, and both accessors change OnSwitchOpenEvent only through
         /// CompareExchange, so concurrent += and -= calls from different threads cannot overwrite
         /// each other's result.
         /// </summary>
         public event _DTKDrawCADEvents_OnSwitchOpenEventHandler OnSwitchOpen
         {
-            // Worked case: q holds A and B is added; the snapshot is A, Combine gives A+B, and
-            // CompareExchange finds A still in q, stores A+B and returns A, which matches the
+            // Worked case: OnSwitchOpenEvent holds A and B is added; the snapshot is A, Combine gives A+B, and
+            // CompareExchange finds A still in OnSwitchOpenEvent, stores A+B and returns A, which matches the
             // snapshot, so the loop ends after one pass. If another thread had stored A+C in the
-            // meantime, CompareExchange would leave q alone and return A+C, and the next pass
+            // meantime, CompareExchange would leave OnSwitchOpenEvent alone and return A+C, and the next pass
             // would store A+C+B.
             add
             {
@@ -38,7 +56,7 @@ namespace AxTKDRAWCADLib
 				// This plain read may see a slightly stale value. That does no harm:
 				// CompareExchange then fails and returns the current value, which becomes the next
 				// snapshot.
-				_DTKDrawCADEvents_OnSwitchOpenEventHandler eventHandler2 = q;
+				_DTKDrawCADEvents_OnSwitchOpenEventHandler eventHandler2 = OnSwitchOpenEvent;
                 do {
 					eventHandler = eventHandler2;
 					// Combine(null, value) returns value itself, so the first subscriber needs no
@@ -46,20 +64,20 @@ namespace AxTKDRAWCADLib
 					// that is already present appends it again, so it will appear twice in the
 					// list. Both operands share one delegate type, so the cast cannot fail.
 					var resul=(_DTKDrawCADEvents_OnSwitchOpenEventHandler)Delegate.Combine(eventHandler, value); ;
-					// q is replaced by resul only if it still references eventHandler. The return
-					// value is whatever q held before the call, whether or not the exchange took
+					// OnSwitchOpenEvent is replaced by resul only if it still references eventHandler. The return
+					// value is whatever OnSwitchOpenEvent held before the call, whether or not the exchange took
 					// place.
-					eventHandler2 = System.Threading.Interlocked.CompareExchange(ref q, resul, eventHandler);
+					eventHandler2 = System.Threading.Interlocked.CompareExchange(ref OnSwitchOpenEvent, resul, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
             // Delegate.Remove drops the last occurrence of value's invocation list. If value is
             // absent, the snapshot itself is returned. If nothing is left, the result is null, so
-            // q goes back to null once the final subscriber leaves.
+            // OnSwitchOpenEvent goes back to null once the final subscriber leaves.
             remove
             {
 				_DTKDrawCADEvents_OnSwitchOpenEventHandler eventHandler;
-				_DTKDrawCADEvents_OnSwitchOpenEventHandler eventHandler2 = q;
+				_DTKDrawCADEvents_OnSwitchOpenEventHandler eventHandler2 = OnSwitchOpenEvent;
                 do {
 					eventHandler = eventHandler2;
 					// Worked case: the snapshot is A+B+A and A is removed; Remove yields A+B,
@@ -69,14 +87,14 @@ namespace AxTKDRAWCADLib
 					// When value was not subscribed, resul is the same reference as eventHandler.
 					// CompareExchange then writes back the value already there, and the loop ends
 					// with no change.
-					eventHandler2 = System.Threading.Interlocked.CompareExchange(ref q, resul, eventHandler);
+					eventHandler2 = System.Threading.Interlocked.CompareExchange(ref OnSwitchOpenEvent, resul, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
         }
         
         /// <summary>
-        /// OnSwitchClose keeps its subscribers in r with the same scheme. Each event has its own
+        /// OnSwitchClose keeps its subscribers in OnSwitchCloseEvent with the same scheme. Each event has its own
         /// field, so subscribing to OnSwitchOpen adds nothing to this list.
         /// </summary>
         public event _DTKDrawCADEvents_OnSwitchCloseEventHandler OnSwitchClose
@@ -84,8 +102,8 @@ namespace AxTKDRAWCADLib
             add
             {
 				_DTKDrawCADEvents_OnSwitchCloseEventHandler eventHandler;
-				_DTKDrawCADEvents_OnSwitchCloseEventHandler eventHandler2 = r;
-                // The loop ends on the first pass in which no other thread changed r between the
+				_DTKDrawCADEvents_OnSwitchCloseEventHandler eventHandler2 = OnSwitchCloseEvent;
+                // The loop ends on the first pass in which no other thread changed OnSwitchCloseEvent between the
                 // read and the exchange. Under contention a caller may repeat it, but each pass
                 // does only a Combine and one atomic call.
                 do {
@@ -95,59 +113,59 @@ namespace AxTKDRAWCADLib
 					// object so it compares references too. Delegate equality operators compare
 					// targets and methods, and a list rebuilt by another thread could compare
 					// equal without being the instance that was read.
-					eventHandler2 = System.Threading.Interlocked.CompareExchange(ref r, resul, eventHandler);
+					eventHandler2 = System.Threading.Interlocked.CompareExchange(ref OnSwitchCloseEvent, resul, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
-            // Removing through r follows the same rules as OnSwitchOpen. Nothing here throws, so r
+            // Removing through OnSwitchCloseEvent follows the same rules as OnSwitchOpen. Nothing here throws, so OnSwitchCloseEvent
             // is never left half-updated.
             remove
             {
 				_DTKDrawCADEvents_OnSwitchCloseEventHandler eventHandler;
-				_DTKDrawCADEvents_OnSwitchCloseEventHandler eventHandler2 = r;
+				_DTKDrawCADEvents_OnSwitchCloseEventHandler eventHandler2 = OnSwitchCloseEvent;
                 do {
 					eventHandler = eventHandler2;
 					var resul = (_DTKDrawCADEvents_OnSwitchCloseEventHandler)Delegate.Remove(eventHandler, value); ;
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref r, resul, eventHandler);
+                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref OnSwitchCloseEvent, resul, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
         }
         
         /// <summary>
-        /// DoStatusChange stores its handlers in s.
+        /// DoStatusChange stores its handlers in DoStatusChangeEvent.
         /// </summary>
         public event _DTKDrawCADEvents_DoStatusChangeEventHandler DoStatusChange
         {
             add
             {
 				_DTKDrawCADEvents_DoStatusChangeEventHandler eventHandler;
-				_DTKDrawCADEvents_DoStatusChangeEventHandler eventHandler2 = s;
+				_DTKDrawCADEvents_DoStatusChangeEventHandler eventHandler2 = DoStatusChangeEvent;
                 do {
 					eventHandler = eventHandler2;
 					var resul = (_DTKDrawCADEvents_DoStatusChangeEventHandler)Delegate.Combine(eventHandler, value); ;
-					// If other threads change s and then restore the very same instance before
+					// If other threads change DoStatusChangeEvent and then restore the very same instance before
 					// this exchange, the exchange still succeeds. That is correct, because resul
 					// was built from that same immutable snapshot.
-					eventHandler2 = System.Threading.Interlocked.CompareExchange(ref s, resul, eventHandler);
+					eventHandler2 = System.Threading.Interlocked.CompareExchange(ref DoStatusChangeEvent, resul, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
             remove
             {
 				_DTKDrawCADEvents_DoStatusChangeEventHandler eventHandler;
-				_DTKDrawCADEvents_DoStatusChangeEventHandler eventHandler2 = s;
+				_DTKDrawCADEvents_DoStatusChangeEventHandler eventHandler2 = DoStatusChangeEvent;
                 do {
 					eventHandler = eventHandler2;
 					var resul = (_DTKDrawCADEvents_DoStatusChangeEventHandler)Delegate.Remove(eventHandler, value); ;
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref s, resul, eventHandler);
+                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref DoStatusChangeEvent, resul, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
         }
         
         /// <summary>
-        /// OnClickOnShape stores its handlers in t. The list keeps subscription order: handlers
+        /// OnClickOnShape stores its handlers in OnClickOnShapeEvent. The list keeps subscription order: handlers
         /// added as A then B sit as A+B.
         /// </summary>
         public event _DTKDrawCADEvents_OnClickOnShapeEventHandler OnClickOnShape
@@ -155,32 +173,32 @@ namespace AxTKDRAWCADLib
             add
             {
 				_DTKDrawCADEvents_OnClickOnShapeEventHandler eventHandler;
-				_DTKDrawCADEvents_OnClickOnShapeEventHandler eventHandler2 = t;
+				_DTKDrawCADEvents_OnClickOnShapeEventHandler eventHandler2 = OnClickOnShapeEvent;
                 do {
 					eventHandler = eventHandler2;
 					var resul = (_DTKDrawCADEvents_OnClickOnShapeEventHandler)Delegate.Combine(eventHandler, value); ;
-					eventHandler2 = System.Threading.Interlocked.CompareExchange(ref t, resul, eventHandler);
+					eventHandler2 = System.Threading.Interlocked.CompareExchange(ref OnClickOnShapeEvent, resul, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
             remove
             {
 				_DTKDrawCADEvents_OnClickOnShapeEventHandler eventHandler;
-				_DTKDrawCADEvents_OnClickOnShapeEventHandler eventHandler2 = t;
+				_DTKDrawCADEvents_OnClickOnShapeEventHandler eventHandler2 = OnClickOnShapeEvent;
                 do {
 					eventHandler = eventHandler2;
 					// Remove matches by delegate equality, not by instance. A handler built
 					// separately from the same method and target still removes the earlier
 					// subscription.
 					var resul = (_DTKDrawCADEvents_OnClickOnShapeEventHandler)Delegate.Remove(eventHandler, value); ;
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref t, resul, eventHandler);
+                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref OnClickOnShapeEvent, resul, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
         }
         
         /// <summary>
-        /// OnDblClickOnShape uses u, apart from t. A subscriber to OnClickOnShape is not placed in
+        /// OnDblClickOnShape uses OnDblClickOnShapeEvent, apart from OnClickOnShapeEvent. A subscriber to OnClickOnShape is not placed in
         /// this list, so each event must be subscribed to on its own.
         /// </summary>
         public event _DTKDrawCADEvents_OnDblClickOnShapeEventHandler OnDblClickOnShape
@@ -188,24 +206,24 @@ namespace AxTKDRAWCADLib
             add
             {
 				_DTKDrawCADEvents_OnDblClickOnShapeEventHandler eventHandler;
-				_DTKDrawCADEvents_OnDblClickOnShapeEventHandler eventHandler2 = u;
+				_DTKDrawCADEvents_OnDblClickOnShapeEventHandler eventHandler2 = OnDblClickOnShapeEvent;
                 do {
 					eventHandler = eventHandler2;
 					var resul = (_DTKDrawCADEvents_OnDblClickOnShapeEventHandler)Delegate.Combine(eventHandler, value); ;
-					// After a failed exchange, eventHandler2 already holds the newest value of u.
-					// The next pass reuses it rather than reading u again.
-					eventHandler2 = System.Threading.Interlocked.CompareExchange(ref u, resul, eventHandler);
+					// After a failed exchange, eventHandler2 already holds the newest value of OnDblClickOnShapeEvent.
+					// The next pass reuses it rather than reading OnDblClickOnShapeEvent again.
+					eventHandler2 = System.Threading.Interlocked.CompareExchange(ref OnDblClickOnShapeEvent, resul, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
             remove
             {
 				_DTKDrawCADEvents_OnDblClickOnShapeEventHandler eventHandler;
-				_DTKDrawCADEvents_OnDblClickOnShapeEventHandler eventHandler2 = u;
+				_DTKDrawCADEvents_OnDblClickOnShapeEventHandler eventHandler2 = OnDblClickOnShapeEvent;
                 do {
 					eventHandler = eventHandler2;
 					var resul = (_DTKDrawCADEvents_OnDblClickOnShapeEventHandler)Delegate.Remove(eventHandler, value); ;
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref u, resul, eventHandler);
+                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref OnDblClickOnShapeEvent, resul, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
@@ -278,155 +296,155 @@ namespace AxTKDRAWCADLib
         }
         
         /// <summary>
-        /// DoAfterEditText keeps its typed handlers in z, with the same add and remove rules.
+        /// DoAfterEditText keeps its typed handlers in DoAfterEditTextEvent, with the same add and remove rules.
         /// </summary>
         public event _DTKDrawCADEvents_DoAfterEditTextEventHandler DoAfterEditText
         {
             add
             {
 				_DTKDrawCADEvents_DoAfterEditTextEventHandler eventHandler;
-				_DTKDrawCADEvents_DoAfterEditTextEventHandler eventHandler2 = z;
+				_DTKDrawCADEvents_DoAfterEditTextEventHandler eventHandler2 = DoAfterEditTextEvent;
                 do {
 					eventHandler = eventHandler2;
 					// A null value leaves the snapshot unchanged, so adding a null handler writes
-					// back the list already in z.
+					// back the list already in DoAfterEditTextEvent.
 					var resul = (_DTKDrawCADEvents_DoAfterEditTextEventHandler)Delegate.Combine(eventHandler, value); ;
-					eventHandler2 = System.Threading.Interlocked.CompareExchange(ref z, resul, eventHandler);
+					eventHandler2 = System.Threading.Interlocked.CompareExchange(ref DoAfterEditTextEvent, resul, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
             remove
             {
 				_DTKDrawCADEvents_DoAfterEditTextEventHandler eventHandler;
-				_DTKDrawCADEvents_DoAfterEditTextEventHandler eventHandler2 = z;
+				_DTKDrawCADEvents_DoAfterEditTextEventHandler eventHandler2 = DoAfterEditTextEvent;
                 do {
 					eventHandler = eventHandler2;
 					var resul = (_DTKDrawCADEvents_DoAfterEditTextEventHandler)Delegate.Remove(eventHandler, value); ;
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref z, resul, eventHandler);
+                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref DoAfterEditTextEvent, resul, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
         }
         
         /// <summary>
-        /// DoAfterEditBoxChanged keeps its typed handlers in aa.
+        /// DoAfterEditBoxChanged keeps its typed handlers in DoAfterEditBoxChangedEvent.
         /// </summary>
         public event _DTKDrawCADEvents_DoAfterEditBoxChangedEventHandler DoAfterEditBoxChanged
         {
             add
             {
 				_DTKDrawCADEvents_DoAfterEditBoxChangedEventHandler eventHandler;
-				_DTKDrawCADEvents_DoAfterEditBoxChangedEventHandler eventHandler2 = aa;
+				_DTKDrawCADEvents_DoAfterEditBoxChangedEventHandler eventHandler2 = DoAfterEditBoxChangedEvent;
                 do {
 					eventHandler = eventHandler2;
 					var resul = (_DTKDrawCADEvents_DoAfterEditBoxChangedEventHandler)Delegate.Combine(eventHandler, value); ;
-					eventHandler2 = System.Threading.Interlocked.CompareExchange(ref aa, resul, eventHandler);
+					eventHandler2 = System.Threading.Interlocked.CompareExchange(ref DoAfterEditBoxChangedEvent, resul, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
             remove
             {
 				_DTKDrawCADEvents_DoAfterEditBoxChangedEventHandler eventHandler;
-				_DTKDrawCADEvents_DoAfterEditBoxChangedEventHandler eventHandler2 = aa;
+				_DTKDrawCADEvents_DoAfterEditBoxChangedEventHandler eventHandler2 = DoAfterEditBoxChangedEvent;
                 do {
 					eventHandler = eventHandler2;
-					// Removing from a null aa yields null, so an unsubscribe before any subscribe
+					// Removing from a null DoAfterEditBoxChangedEvent yields null, so an unsubscribe before any subscribe
 					// still succeeds on the first pass.
 					var resul = (_DTKDrawCADEvents_DoAfterEditBoxChangedEventHandler)Delegate.Remove(eventHandler, value); ;
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref aa, resul, eventHandler);
+                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref DoAfterEditBoxChangedEvent, resul, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
         }
         
         /// <summary>
-        /// DoAfterComboBoxChanged keeps its typed handlers in ab.
+        /// DoAfterComboBoxChanged keeps its typed handlers in DoAfterComboBoxChangedEvent.
         /// </summary>
         public event _DTKDrawCADEvents_DoAfterComboBoxChangedEventHandler DoAfterComboBoxChanged
         {
             add
             {
 				_DTKDrawCADEvents_DoAfterComboBoxChangedEventHandler  eventHandler;
-				_DTKDrawCADEvents_DoAfterComboBoxChangedEventHandler  eventHandler2 = ab;
+				_DTKDrawCADEvents_DoAfterComboBoxChangedEventHandler  eventHandler2 = DoAfterComboBoxChangedEvent;
                 do {
 					eventHandler = eventHandler2;
 					var resul = (_DTKDrawCADEvents_DoAfterComboBoxChangedEventHandler)Delegate.Combine(eventHandler, value); ;
 					// The exchange only replaces the reference. Handlers already in the old list
 					// stay in it, so anything holding the earlier snapshot still has the same set.
-					eventHandler2 = System.Threading.Interlocked.CompareExchange(ref ab, resul, eventHandler);
+					eventHandler2 = System.Threading.Interlocked.CompareExchange(ref DoAfterComboBoxChangedEvent, resul, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
             remove
             {
 				_DTKDrawCADEvents_DoAfterComboBoxChangedEventHandler eventHandler;
-				_DTKDrawCADEvents_DoAfterComboBoxChangedEventHandler eventHandler2 = ab;
+				_DTKDrawCADEvents_DoAfterComboBoxChangedEventHandler eventHandler2 = DoAfterComboBoxChangedEvent;
                 do {
 					eventHandler = eventHandler2;
 					var resul = (_DTKDrawCADEvents_DoAfterComboBoxChangedEventHandler)Delegate.Remove(eventHandler, value); ;
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref ab, resul, eventHandler);
+                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref DoAfterComboBoxChangedEvent, resul, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
         }
         
         /// <summary>
-        /// DoBeforeLinkCreated keeps its typed handlers in ac.
+        /// DoBeforeLinkCreated keeps its typed handlers in DoBeforeLinkCreatedEvent.
         /// </summary>
         public event _DTKDrawCADEvents_DoBeforeLinkCreatedEventHandler DoBeforeLinkCreated
         {
             add
             {
 				_DTKDrawCADEvents_DoBeforeLinkCreatedEventHandler eventHandler;
-				_DTKDrawCADEvents_DoBeforeLinkCreatedEventHandler eventHandler2 = ac;
+				_DTKDrawCADEvents_DoBeforeLinkCreatedEventHandler eventHandler2 = DoBeforeLinkCreatedEvent;
                 do {
 					eventHandler = eventHandler2;
 					var resul = (_DTKDrawCADEvents_DoBeforeLinkCreatedEventHandler)Delegate.Combine(eventHandler, value); ;
 					// Adding and removing here involve no lock, so these accessors can be called
 					// from any thread without blocking.
-					eventHandler2 = System.Threading.Interlocked.CompareExchange(ref ac, resul, eventHandler);
+					eventHandler2 = System.Threading.Interlocked.CompareExchange(ref DoBeforeLinkCreatedEvent, resul, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
             remove
             {
 				_DTKDrawCADEvents_DoBeforeLinkCreatedEventHandler eventHandler;
-				_DTKDrawCADEvents_DoBeforeLinkCreatedEventHandler eventHandler2 = ac;
+				_DTKDrawCADEvents_DoBeforeLinkCreatedEventHandler eventHandler2 = DoBeforeLinkCreatedEvent;
                 do {
 					eventHandler = eventHandler2;
 					var resul = (_DTKDrawCADEvents_DoBeforeLinkCreatedEventHandler)Delegate.Remove(eventHandler, value); ;
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref ac, resul, eventHandler);
+                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref DoBeforeLinkCreatedEvent, resul, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
         }
         
         /// <summary>
-        /// DoStartLinkEvent keeps its typed handlers in ad.
+        /// DoStartLinkEvent keeps its typed handlers in DoStartLinkEventEvent.
         /// </summary>
         public event _DTKDrawCADEvents_DoStartLinkEventEventHandler DoStartLinkEvent
         {
             add
             {
 				_DTKDrawCADEvents_DoStartLinkEventEventHandler eventHandler;
-				_DTKDrawCADEvents_DoStartLinkEventEventHandler eventHandler2 = ad;
+				_DTKDrawCADEvents_DoStartLinkEventEventHandler eventHandler2 = DoStartLinkEventEvent;
                 do {
 					eventHandler = eventHandler2;
 					var resul = (_DTKDrawCADEvents_DoStartLinkEventEventHandler)Delegate.Combine(eventHandler, value); ;
-					eventHandler2 = System.Threading.Interlocked.CompareExchange(ref ad, resul, eventHandler);
+					eventHandler2 = System.Threading.Interlocked.CompareExchange(ref DoStartLinkEventEvent, resul, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
             remove
             {
 				_DTKDrawCADEvents_DoStartLinkEventEventHandler eventHandler;
-				_DTKDrawCADEvents_DoStartLinkEventEventHandler eventHandler2 = ad;
+				_DTKDrawCADEvents_DoStartLinkEventEventHandler eventHandler2 = DoStartLinkEventEvent;
                 do {
 					eventHandler = eventHandler2;
-					// Removing a handler added twice drops only its later copy: with ad as A+B+A,
+					// Removing a handler added twice drops only its later copy: with DoStartLinkEventEvent as A+B+A,
 					// removing A leaves A+B.
 					var resul = (_DTKDrawCADEvents_DoStartLinkEventEventHandler)Delegate.Remove(eventHandler, value); ;
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref ad, resul, eventHandler);
+                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref DoStartLinkEventEvent, resul, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
@@ -906,7 +924,7 @@ namespace AxTKDRAWCADLib
         }
         
         /// <summary>
-        /// AfterAddShape returns to a typed handler delegate, stored in av. The cast after Combine
+        /// AfterAddShape returns to a typed handler delegate, stored in AfterAddShapeEvent. The cast after Combine
         /// is needed because Combine returns the base Delegate type.
         /// </summary>
         public event _DTKDrawCADEvents_AfterAddShapeEventHandler AfterAddShape
@@ -914,29 +932,29 @@ namespace AxTKDRAWCADLib
             add
             {
 				_DTKDrawCADEvents_AfterAddShapeEventHandler eventHandler;
-				_DTKDrawCADEvents_AfterAddShapeEventHandler eventHandler2 = av;
+				_DTKDrawCADEvents_AfterAddShapeEventHandler eventHandler2 = AfterAddShapeEvent;
                 do {
 					eventHandler = eventHandler2;
 					var resul = (_DTKDrawCADEvents_AfterAddShapeEventHandler)Delegate.Combine(eventHandler, value); ;
-					eventHandler2 = System.Threading.Interlocked.CompareExchange(ref av, resul, eventHandler);
+					eventHandler2 = System.Threading.Interlocked.CompareExchange(ref AfterAddShapeEvent, resul, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
             remove
             {
 				_DTKDrawCADEvents_AfterAddShapeEventHandler eventHandler;
-				_DTKDrawCADEvents_AfterAddShapeEventHandler eventHandler2 = av;
+				_DTKDrawCADEvents_AfterAddShapeEventHandler eventHandler2 = AfterAddShapeEvent;
                 do {
 					eventHandler = eventHandler2;
 					var resul = (_DTKDrawCADEvents_AfterAddShapeEventHandler)Delegate.Remove(eventHandler, value); ;
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref av, resul, eventHandler);
+                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref AfterAddShapeEvent, resul, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
         }
         
         /// <summary>
-        /// BeforeRemoveShape keeps its typed handlers in aw, apart from ar, so subscribers to
+        /// BeforeRemoveShape keeps its typed handlers in BeforeRemoveShapeEvent, apart from ar, so subscribers to
         /// AfterRemoveShape are not in this list.
         /// </summary>
         public event _DTKDrawCADEvents_BeforeRemoveShapeEventHandler BeforeRemoveShape
@@ -944,24 +962,24 @@ namespace AxTKDRAWCADLib
             add
             {
 				_DTKDrawCADEvents_BeforeRemoveShapeEventHandler eventHandler;
-				_DTKDrawCADEvents_BeforeRemoveShapeEventHandler eventHandler2 = aw;
+				_DTKDrawCADEvents_BeforeRemoveShapeEventHandler eventHandler2 = BeforeRemoveShapeEvent;
                 do {
 					eventHandler = eventHandler2;
 					var resul = (_DTKDrawCADEvents_BeforeRemoveShapeEventHandler)Delegate.Combine(eventHandler, value); ;
-					eventHandler2 = System.Threading.Interlocked.CompareExchange(ref aw, resul, eventHandler);
+					eventHandler2 = System.Threading.Interlocked.CompareExchange(ref BeforeRemoveShapeEvent, resul, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
             remove
             {
 				_DTKDrawCADEvents_BeforeRemoveShapeEventHandler eventHandler;
-				_DTKDrawCADEvents_BeforeRemoveShapeEventHandler eventHandler2 = aw;
+				_DTKDrawCADEvents_BeforeRemoveShapeEventHandler eventHandler2 = BeforeRemoveShapeEvent;
                 do {
 					eventHandler = eventHandler2;
 					// As with every event here, unsubscribing a handler that was never added
-					// leaves aw unchanged and raises no error.
+					// leaves BeforeRemoveShapeEvent unchanged and raises no error.
 					var resul = (_DTKDrawCADEvents_BeforeRemoveShapeEventHandler)Delegate.Remove(eventHandler, value); ;
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref aw, resul, eventHandler);
+                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref BeforeRemoveShapeEvent, resul, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }

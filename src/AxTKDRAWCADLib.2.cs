@@ -4,6 +4,25 @@ namespace AxTKDRAWCADLib
 {
 	public partial class AxTKDrawCAD : AxHost
 	{
+		private EventHandler dm;
+		private EventHandler dn;
+		private EventHandler dp;
+		private EventHandler dq;
+		private EventHandler dr;
+		private EventHandler ds;
+		private EventHandler dt;
+		private EventHandler du;
+		private EventHandler dv;
+		private EventHandler dw;
+		private EventHandler dx;
+		private EventHandler dy;
+		private EventHandler dz;
+		private EventHandler eb;
+		private EventHandler ec;
+		private EventHandler ed;
+		private EventHandler ee;
+		private EventHandler ef;
+		private EventHandler eg;
 		public event EventHandler DoRedo
 		{
 			add
@@ -372,25 +391,25 @@ namespace AxTKDRAWCADLib
 		{
 			add
 			{
-				_DTKDrawCADEvents_DoZoomPercentEventHandler dTKDrawCADEvents_DoZoomPercentEventHandler = this.ea;
+				_DTKDrawCADEvents_DoZoomPercentEventHandler dTKDrawCADEvents_DoZoomPercentEventHandler = this.DoZoomPercentEvent;
 				_DTKDrawCADEvents_DoZoomPercentEventHandler dTKDrawCADEvents_DoZoomPercentEventHandler2;
 				do
 				{
 					dTKDrawCADEvents_DoZoomPercentEventHandler2 = dTKDrawCADEvents_DoZoomPercentEventHandler;
 					_DTKDrawCADEvents_DoZoomPercentEventHandler value2 = (_DTKDrawCADEvents_DoZoomPercentEventHandler)Delegate.Combine(dTKDrawCADEvents_DoZoomPercentEventHandler2, value);
-					dTKDrawCADEvents_DoZoomPercentEventHandler = System.Threading.Interlocked.CompareExchange<_DTKDrawCADEvents_DoZoomPercentEventHandler>(ref this.ea, value2, dTKDrawCADEvents_DoZoomPercentEventHandler2);
+					dTKDrawCADEvents_DoZoomPercentEventHandler = System.Threading.Interlocked.CompareExchange<_DTKDrawCADEvents_DoZoomPercentEventHandler>(ref this.DoZoomPercentEvent, value2, dTKDrawCADEvents_DoZoomPercentEventHandler2);
 				}
 				while (dTKDrawCADEvents_DoZoomPercentEventHandler != dTKDrawCADEvents_DoZoomPercentEventHandler2);
 			}
 			remove
 			{
-				_DTKDrawCADEvents_DoZoomPercentEventHandler dTKDrawCADEvents_DoZoomPercentEventHandler = this.ea;
+				_DTKDrawCADEvents_DoZoomPercentEventHandler dTKDrawCADEvents_DoZoomPercentEventHandler = this.DoZoomPercentEvent;
 				_DTKDrawCADEvents_DoZoomPercentEventHandler dTKDrawCADEvents_DoZoomPercentEventHandler2;
 				do
 				{
 					dTKDrawCADEvents_DoZoomPercentEventHandler2 = dTKDrawCADEvents_DoZoomPercentEventHandler;
 					_DTKDrawCADEvents_DoZoomPercentEventHandler value2 = (_DTKDrawCADEvents_DoZoomPercentEventHandler)Delegate.Remove(dTKDrawCADEvents_DoZoomPercentEventHandler2, value);
-					dTKDrawCADEvents_DoZoomPercentEventHandler = System.Threading.Interlocked.CompareExchange<_DTKDrawCADEvents_DoZoomPercentEventHandler>(ref this.ea, value2, dTKDrawCADEvents_DoZoomPercentEventHandler2);
+					dTKDrawCADEvents_DoZoomPercentEventHandler = System.Threading.Interlocked.CompareExchange<_DTKDrawCADEvents_DoZoomPercentEventHandler>(ref this.DoZoomPercentEvent, value2, dTKDrawCADEvents_DoZoomPercentEventHandler2);
 				}
 				while (dTKDrawCADEvents_DoZoomPercentEventHandler != dTKDrawCADEvents_DoZoomPercentEventHandler2);
 			}
@@ -568,25 +587,25 @@ namespace AxTKDRAWCADLib
 		{
 			add
 			{
-				_DTKDrawCADEvents_DoZoomToRectEventHandler dTKDrawCADEvents_DoZoomToRectEventHandler = this.eh;
+				_DTKDrawCADEvents_DoZoomToRectEventHandler dTKDrawCADEvents_DoZoomToRectEventHandler = this.DoZoomToRectEvent;
 				_DTKDrawCADEvents_DoZoomToRectEventHandler dTKDrawCADEvents_DoZoomToRectEventHandler2;
 				do
 				{
 					dTKDrawCADEvents_DoZoomToRectEventHandler2 = dTKDrawCADEvents_DoZoomToRectEventHandler;
 					_DTKDrawCADEvents_DoZoomToRectEventHandler value2 = (_DTKDrawCADEvents_DoZoomToRectEventHandler)Delegate.Combine(dTKDrawCADEvents_DoZoomToRectEventHandler2, value);
-					dTKDrawCADEvents_DoZoomToRectEventHandler = System.Threading.Interlocked.CompareExchange<_DTKDrawCADEvents_DoZoomToRectEventHandler>(ref this.eh, value2, dTKDrawCADEvents_DoZoomToRectEventHandler2);
+					dTKDrawCADEvents_DoZoomToRectEventHandler = System.Threading.Interlocked.CompareExchange<_DTKDrawCADEvents_DoZoomToRectEventHandler>(ref this.DoZoomToRectEvent, value2, dTKDrawCADEvents_DoZoomToRectEventHandler2);
 				}
 				while (dTKDrawCADEvents_DoZoomToRectEventHandler != dTKDrawCADEvents_DoZoomToRectEventHandler2);
 			}
 			remove
 			{
-				_DTKDrawCADEvents_DoZoomToRectEventHandler dTKDrawCADEvents_DoZoomToRectEventHandler = this.eh;
+				_DTKDrawCADEvents_DoZoomToRectEventHandler dTKDrawCADEvents_DoZoomToRectEventHandler = this.DoZoomToRectEvent;
 				_DTKDrawCADEvents_DoZoomToRectEventHandler dTKDrawCADEvents_DoZoomToRectEventHandler2;
 				do
 				{
 					dTKDrawCADEvents_DoZoomToRectEventHandler2 = dTKDrawCADEvents_DoZoomToRectEventHandler;
 					_DTKDrawCADEvents_DoZoomToRectEventHandler value2 = (_DTKDrawCADEvents_DoZoomToRectEventHandler)Delegate.Remove(dTKDrawCADEvents_DoZoomToRectEventHandler2, value);
-					dTKDrawCADEvents_DoZoomToRectEventHandler = System.Threading.Interlocked.CompareExchange<_DTKDrawCADEvents_DoZoomToRectEventHandler>(ref this.eh, value2, dTKDrawCADEvents_DoZoomToRectEventHandler2);
+					dTKDrawCADEvents_DoZoomToRectEventHandler = System.Threading.Interlocked.CompareExchange<_DTKDrawCADEvents_DoZoomToRectEventHandler>(ref this.DoZoomToRectEvent, value2, dTKDrawCADEvents_DoZoomToRectEventHandler2);
 				}
 				while (dTKDrawCADEvents_DoZoomToRectEventHandler != dTKDrawCADEvents_DoZoomToRectEventHandler2);
 			}
