@@ -112,7 +112,7 @@ namespace TKDRAWCADLib
         }
 
         void Log(string name, params object[] args) =>
-            CommandLog.Add(name + "(" + string.Join(", ", args.Select(a => Convert.ToString(a, CultureInfo.InvariantCulture))) + ")");
+            CommandLog.Add(name + "(" + string.Join(", ", args.Select(a => System.Convert.ToString(a, CultureInfo.InvariantCulture))) + ")");
 
         // ---- records
 
@@ -310,7 +310,7 @@ namespace TKDRAWCADLib
         static string Props(Dictionary<string, object> props) =>
             string.Join(";", props.Select(p => p.Key + "=" + Esc(p.Value is DateTime d
                 ? d.Ticks.ToString(CultureInfo.InvariantCulture)
-                : Convert.ToString(p.Value, CultureInfo.InvariantCulture))));
+                : System.Convert.ToString(p.Value, CultureInfo.InvariantCulture))));
 
         static Dictionary<string, object> ParseProps(string s)
         {
