@@ -286,7 +286,7 @@ namespace TKDRAWCADLib
 
         public void SetShowPageBreakLine(sbyte bShow) => SetFlag("ShowPageBreakLine", YesNo(bShow != 0));
 
-        public void SetHlpLineVisible(sbyte bVisible) => SetFlag("SetHlpLineVisible", YesNo(bVisible != 0));
+        public void SetHlpLineVisible(sbyte bVisible) => SetFlag("HlpLineVisible", YesNo(bVisible != 0));
 
         public void DoRemoveHlpLine() => Log(nameof(DoRemoveHlpLine));
     }
