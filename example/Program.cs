@@ -32,7 +32,7 @@ static class Program
         Console.WriteLine("write " + cad.Write(args[0]));
         var copy = new AxTKDrawCAD();
         ComActivation.Attach(copy, new TKDrawCAD());
-        Console.WriteLine("read " + copy.Read(args[0]) + ": " + copy.GetCompsCount() + " shapes, " + copy.GetLinkCount() + " link, second at " + Bounds(copy, second));
+        Console.WriteLine("read " + copy.Read(args[0]) + ": " + copy.GetCompsCount() + " components (" + copy.GetLinkCount() + " link), second at " + Bounds(copy, second));
         return 0;
     }
 

@@ -13,45 +13,17 @@ namespace TKDRAWCADLib
     {
         readonly Dictionary<(Type, int), object> convertedShapeObjects = new Dictionary<(Type, int), object>();
 
-        /// <summary>Like Add, for a record that needs more than a caption before AfterAddShape is raised.</summary>
-        int AddShapeRecordWith(int kind, string caption, Action<Record> prepare, params System.Drawing.Point[] points)
-        {
-            PushUndo();
-            var r = NewRecord(kind, points);
-            if (!string.IsNullOrEmpty(caption)) r.Props["string:2"] = caption;
-            prepare(r);
-            Place(r);
-            Modified();
-            return r.Handle;
-        }
-
-        /// <summary>Makes a read drawing's top-level records (and all below them) children of comp, under new
-        /// handles, moved so that their joint bounds start at (left, top).</summary>
+        /// <summary>Imports a read drawing's top-level records as children of comp, moved so that their joint
+        /// bounds start at (left, top).</summary>
         void AdoptFileAsCompositeChildren(Record comp, Doc doc, int left, int top)
         {
-            var byHandle = doc.Recs.ToDictionary(x => x.Handle);
-            var keep = new List<Record>();
-            void Walk(int h)
+            var box = Bounds(doc.Recs.SelectMany(x => x.Points));
+            foreach (var h in Import(doc, left - box.Left, top - box.Top))
             {
-                if (!byHandle.TryGetValue(h, out var x) || keep.Contains(x)) return;
-                keep.Add(x);
-                x.Children.ForEach(Walk);
+                order.Remove(h);
+                recs[h].Parent = comp.Handle;
+                comp.Children.Add(h);
             }
-            doc.Order.ForEach(Walk);
-            var box = Bounds(keep.SelectMany(x => x.Points));
-            var map = keep.ToDictionary(x => x.Handle, x => nextHandle++);
-            int New(int h) => map.TryGetValue(h, out var n) ? n : 0;
-            foreach (var x in keep)
-            {
-                x.Handle = map[x.Handle];
-                x.Parent = x.Parent == 0 ? comp.Handle : New(x.Parent);
-                x.From = New(x.From);
-                x.To = New(x.To);
-                x.Children = x.Children.Select(New).Where(h => h != 0).ToList();
-                x.Points = x.Points.Select(p => P(p.X - box.Left + left, p.Y - box.Top + top)).ToList();
-                recs[x.Handle] = x;
-            }
-            comp.Children.AddRange(doc.Order.Where(map.ContainsKey).Select(h => map[h]));
         }
 
         /// <summary>Every live record of the drawing: top-level records in z-order, each followed by its descendants.</summary>
@@ -92,7 +64,7 @@ namespace TKDRAWCADLib
             Add(RoundRect, null, P(xLeft, xTop), P(xRight, xBottom));
 
         public int AddTextShape(short xLeft, short xTop, short xRight, short xBottom, string lpszText) =>
-            AddShapeRecordWith(Text, null, r => r.Text = lpszText ?? "", P(xLeft, xTop), P(xRight, xBottom));
+            Add(Text, null, r => r.Text = lpszText ?? "", P(xLeft, xTop), P(xRight, xBottom));
 
         public int AddHyLinkShape(short xLeft, short yTop, short xRight, short yBottom, string lpszCaption) =>
             Add(HyperLink, lpszCaption, P(xLeft, yTop), P(xRight, yBottom));
@@ -104,13 +76,13 @@ namespace TKDRAWCADLib
             Add(Table, null, P(nLeft, nTop), P(nRight, nBottom));
 
         public int AddBmpFileShape(short xLeft, short yTop, short xRight, short yBottom, string lpszFileName, string lpszCaption) =>
-            AddShapeRecordWith(Image, lpszCaption, r => r.FileName = lpszFileName ?? "", P(xLeft, yTop), P(xRight, yBottom));
+            Add(Image, lpszCaption, r => r.FileName = lpszFileName ?? "", P(xLeft, yTop), P(xRight, yBottom));
 
         public int AddEmfFileShape(short xLeft, short yTop, short xRight, short yBottom, string lpszFileName, string lpszCaption) =>
-            AddShapeRecordWith(Image, lpszCaption, r => r.FileName = lpszFileName ?? "", P(xLeft, yTop), P(xRight, yBottom));
+            Add(Image, lpszCaption, r => r.FileName = lpszFileName ?? "", P(xLeft, yTop), P(xRight, yBottom));
 
         public int AddWmfFileShape(short xLeft, short yTop, short xRight, short yBottom, string lpszFileName, string lpszCaption) =>
-            AddShapeRecordWith(Image, lpszCaption, r => r.FileName = lpszFileName ?? "", P(xLeft, yTop), P(xRight, yBottom));
+            Add(Image, lpszCaption, r => r.FileName = lpszFileName ?? "", P(xLeft, yTop), P(xRight, yBottom));
 
         public int AddImageNode(short x, short y, object iPictureDisp) =>
             iPictureDisp is System.Drawing.Image img
@@ -118,7 +90,7 @@ namespace TKDRAWCADLib
                 : Add(Image, null, P(x, y));
 
         public int AddShapeByType(short nType, short xLeft, short yTop, short xRight, short yBottom, string lpszFileName) =>
-            AddShapeRecordWith(nType, null, r => r.FileName = lpszFileName ?? "", P(xLeft, yTop), P(xRight, yBottom));
+            Add(nType, null, r => r.FileName = lpszFileName ?? "", P(xLeft, yTop), P(xRight, yBottom));
 
         /// <summary>Makes a record that is not yet in the drawing; AddShapeWithoutUndo puts it there.</summary>
         public int CreateShape(short nType, short xLeft, short yTop, short xRight, short yBottom, string lpszFileName)
@@ -141,7 +113,7 @@ namespace TKDRAWCADLib
         public int AddCompositeShapeByFile(short xLeft, short xTop, short xRight, short xBottom, string lpszFileName, string lpszCaption)
         {
             var doc = ReadFile(lpszFileName);
-            return AddShapeRecordWith(Composite, lpszCaption, r => { if (doc != null) AdoptFileAsCompositeChildren(r, doc, xLeft, xTop); },
+            return Add(Composite, lpszCaption, r => { if (doc != null) AdoptFileAsCompositeChildren(r, doc, xLeft, xTop); },
                 P(xLeft, xTop), P(xRight, xBottom));
         }
 

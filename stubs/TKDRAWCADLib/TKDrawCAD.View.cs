@@ -43,9 +43,9 @@ namespace TKDRAWCADLib
 
         public void SetPointLimitWithPage(sbyte bWithIn) => SetFlag("PointLimitWithPage", YesNo(bWithIn != 0));
 
-        public int GetCanvasWidth2() => (int)((long)canvasWidth * zoom / 100);
+        public int GetCanvasWidth2() => canvasWidth * zoom / 100;
 
-        public int GetCanvasHeight2() => (int)((long)canvasHeight * zoom / 100);
+        public int GetCanvasHeight2() => canvasHeight * zoom / 100;
 
         // ---- zoom
 
@@ -59,7 +59,7 @@ namespace TKDRAWCADLib
 
         public void ZoomIn()
         {
-            if (zoom <= int.MaxValue - 25) zoom += 25;
+            zoom += 25;
             Raise(s => s.DoZoomIn());
         }
 
@@ -77,13 +77,13 @@ namespace TKDRAWCADLib
 
         public void ZoomToFitPageWidth()
         {
-            if (page.Width > 0) SetFittedZoom(100L * canvasWidth / page.Width);
+            if (page.Width > 0) SetFittedZoom(100 * canvasWidth / page.Width);
             Raise(s => s.DoZoomToFitPageWidth());
         }
 
         public void ZoomToFitPageHeight()
         {
-            if (page.Height > 0) SetFittedZoom(100L * canvasHeight / page.Height);
+            if (page.Height > 0) SetFittedZoom(100 * canvasHeight / page.Height);
             Raise(s => s.DoZoomToFitPageHeight());
         }
 
@@ -103,33 +103,33 @@ namespace TKDRAWCADLib
 
         public void ZoomToRect(int xLeft, int yTop, int xRight, int yBottom)
         {
-            FitZoomToViewSize(Math.Abs((long)xRight - xLeft), Math.Abs((long)yBottom - yTop));
+            FitZoomToViewSize(Math.Abs(xRight - xLeft), Math.Abs(yBottom - yTop));
             Raise(s => s.DoZoomToRect(xLeft, yTop, xRight, yBottom));
         }
 
         /// <summary>Sets the zoom to 100 * canvas / size on the smaller axis; an empty size leaves it.</summary>
-        void FitZoomToViewSize(long width, long height)
+        void FitZoomToViewSize(int width, int height)
         {
             if (width > 0 && height > 0)
-                SetFittedZoom(Math.Min(100L * canvasWidth / width, 100L * canvasHeight / height));
+                SetFittedZoom(Math.Min(100 * canvasWidth / width, 100 * canvasHeight / height));
         }
 
-        void SetFittedZoom(long fitted)
+        void SetFittedZoom(int fitted)
         {
-            if (fitted >= 1 && fitted <= int.MaxValue) zoom = (int)fitted;
+            if (fitted >= 1) zoom = fitted;
         }
 
         /// <summary>Bounds of the selected records and their children; empty when nothing is selected.</summary>
         Rectangle SelectionViewBounds() =>
             Bounds(Selected.SelectMany(r => new[] { r }.Concat(Descendants(r))).SelectMany(x => x.Points));
 
-        public int FODPtoLPX(int xInput) => (int)((long)xInput * 100 / zoom);
+        public int FODPtoLPX(int xInput) => xInput * 100 / zoom;
 
-        public int FODPtoLPY(int yInput) => (int)((long)yInput * 100 / zoom);
+        public int FODPtoLPY(int yInput) => yInput * 100 / zoom;
 
-        public int FOLPtoDPX(short xInput) => (int)((long)xInput * zoom / 100);
+        public int FOLPtoDPX(short xInput) => xInput * zoom / 100;
 
-        public int FOLPtoDPY(int yInput) => (int)((long)yInput * zoom / 100);
+        public int FOLPtoDPY(int yInput) => yInput * zoom / 100;
 
         // ---- colours, brush, ruler
 

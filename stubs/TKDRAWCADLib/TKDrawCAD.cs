@@ -150,12 +150,15 @@ namespace TKDRAWCADLib
             return r.Handle;
         }
 
-        /// <summary>Makes a new record in one undoable change and returns its handle.</summary>
-        int Add(int kind, string caption, params Point[] points)
+        int Add(int kind, string caption, params Point[] points) => Add(kind, caption, null, points);
+
+        /// <summary>Makes a new record in one undoable change (prepare fills it in first) and returns its handle.</summary>
+        int Add(int kind, string caption, Action<Record> prepare, params Point[] points)
         {
             PushUndo();
             var r = NewRecord(kind, points);
             if (!string.IsNullOrEmpty(caption)) r.Props["string:2"] = caption;
+            prepare?.Invoke(r);
             Place(r);
             Modified();
             return r.Handle;
