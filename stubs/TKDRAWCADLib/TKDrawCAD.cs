@@ -21,7 +21,7 @@
 //   100 * canvas size / size of the page, selection or rectangle, taking the smaller axis.
 //   FODPtoLP divides by zoom/100, FOLPtoDP multiplies. GetCanvasWidth2/Height2 are the zoomed size.
 // - Saved drawings are UTF-8 text: a first line "TKDRAWCAD-STANDIN 1", then one line per model,
-//   record, z-order, background and selection list, tab-separated, strings percent-escaped.
+//   record, z-order, background and selection list, tab-separated, strings URL-encoded.
 //   Exports write the same drawing under the header "TKDRAWCAD-STANDIN-EXPORT <kind>", which Read
 //   refuses. Reading or loading a drawing replaces the current one, empties undo and redo and
 //   clears the modified flag; so do OnNewDoc and OnNewFile, and writing clears the flag too.
@@ -305,14 +305,15 @@ namespace TKDRAWCADLib
             public List<int> Order = new List<int>(), Back = new List<int>(), Selection = new List<int>();
         }
 
-        static string Esc(string s) => Uri.EscapeDataString(s ?? "");
-        static string Unesc(string s) => Uri.UnescapeDataString(s);
+        static string Esc(string s) => System.Net.WebUtility.UrlEncode(s ?? "");
+        static string Unesc(string s) => System.Net.WebUtility.UrlDecode(s);
         static string Ints(IEnumerable<int> list) => string.Join(",", list);
         static List<int> ParseInts(string s) => s.Length == 0 ? new List<int>() : s.Split(',').Select(int.Parse).ToList();
 
         static string Props(Dictionary<string, object> props) =>
             string.Join(";", props.Select(p => p.Key + "=" + Esc(p.Value is DateTime d
                 ? d.Ticks.ToString(CultureInfo.InvariantCulture)
+                : p.Value is double || p.Value is float ? ((IFormattable)p.Value).ToString("R", CultureInfo.InvariantCulture)
                 : System.Convert.ToString(p.Value, CultureInfo.InvariantCulture))));
 
         static Dictionary<string, object> ParseProps(string s)

@@ -45,6 +45,11 @@ namespace AxTKDRAWCADLib.Tests
             var cad = Attached.New();
             int rect = cad.AddRectShape(10, 20, 110, 70, "box");
             int line = cad.AddLineShape(0, 0, 50, 40, 1);
+            // Values that plain ToString would shorten, and a text longer than Uri escaping takes.
+            cad.ChangeSingleShapeDoubleProp(rect, 0.1 + 0.2, 3);
+            cad.ChangeSingleShapeFloatProp(rect, 1.00000012f, 4);
+            var longText = new string('x', 70000);
+            cad.SetCurrentText(line, longText);
             var path = TempFile();
             try
             {
@@ -56,6 +61,9 @@ namespace AxTKDRAWCADLib.Tests
                 Assert.Equal("10,20,100,50", Bounds(read, rect));
                 Assert.Equal(5, read.GetShapeType(line));
                 Assert.Equal(rect, read.FindShapeByCaption("box"));
+                Assert.Equal(0.1 + 0.2, read.GetShapeDoubleProp(rect, 3));
+                Assert.Equal(1.00000012f, read.GetShapeFloatProp(rect, 4));
+                Assert.Equal(longText, read.GetCurrentText(line));
             }
             finally { File.Delete(path); }
 
