@@ -115,9 +115,8 @@ namespace TKDRAWCADLib
         /// <summary>Reads a file into buffer lpData and returns its length, 0 when it cannot be read.</summary>
         public int LoadMemory2(string filename, int lpData)
         {
-            string text;
-            try { text = System.IO.File.ReadAllText(filename); }
-            catch (Exception e) when (e is System.IO.IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException) { return 0; }
+            var text = ReadText(filename);
+            if (text == null) return 0;
             buffers[lpData] = text;
             nextBuffer = Math.Max(nextBuffer, lpData + 1);
             return text.Length;

@@ -445,11 +445,7 @@ namespace TKDRAWCADLib
         // ---- user data, text, labels, gauges
 
         /// <summary>An undoable change of one live record; nothing for a handle that names nothing.</summary>
-        void ChangeLiveRecord(int handle, Action<Record> change)
-        {
-            var r = R(handle);
-            if (r != null) Change(() => change(r));
-        }
+        void ChangeLiveRecord(int handle, Action<Record> change) => EditOne(handle, change, s => { });
 
         public void AddUserData(int shape, int dwData) => ChangeLiveRecord(shape, r => r.UserData = dwData);
 

@@ -5,7 +5,6 @@
 // toolbox file lines are trimmed; IsHlpLineVisible reads the flag "HlpLineVisible" that SetHlpLineVisible sets.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 
 namespace TKDRAWCADLib
@@ -207,12 +206,10 @@ namespace TKDRAWCADLib
         public void ChangeToolBoxIndexFile(string strNewFile)
         {
             Log(nameof(ChangeToolBoxIndexFile), strNewFile);
-            string[] lines;
-            try { lines = File.Exists(strNewFile) ? File.ReadAllLines(strNewFile) : null; }
-            catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException) { lines = null; }
-            if (lines == null) return;
+            var text = ReadText(strNewFile);
+            if (text == null) return;
             toolBoxPages.Clear();
-            toolBoxPages.AddRange(lines.Select(l => l.Trim()).Where(l => l.Length > 0));
+            toolBoxPages.AddRange(text.Split('\n').Select(l => l.Trim()).Where(l => l.Length > 0));
         }
 
         public int GetToolBoxPageCount() => toolBoxPages.Count;

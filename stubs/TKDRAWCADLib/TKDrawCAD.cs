@@ -404,12 +404,14 @@ namespace TKDRAWCADLib
             return doc;
         }
 
-        static Doc ReadFile(string path)
+        /// <summary>A file's text; null when it cannot be read.</summary>
+        static string ReadText(string path)
         {
-            try { return File.Exists(path) ? Parse(File.ReadAllText(path, Encoding.UTF8)) : null; }
-            catch (IOException) { return null; }
-            catch (UnauthorizedAccessException) { return null; }
+            try { return File.ReadAllText(path, Encoding.UTF8); }
+            catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException) { return null; }
         }
+
+        static Doc ReadFile(string path) => Parse(ReadText(path));
 
         static sbyte WriteFile(string path, string text)
         {
