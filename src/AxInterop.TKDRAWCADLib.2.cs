@@ -19,17 +19,17 @@ namespace AxTKDRAWCADLib
     /// </summary>
     public partial class AxTKDrawCAD : AxHost
     {
-        private EventHandler ay;
-        private EventHandler az;
-        private EventHandler ba;
-        private EventHandler bb;
-        private EventHandler bc;
-        private EventHandler bd;
-        private EventHandler bf;
-        private EventHandler bg;
-        private EventHandler bh;
-        private EventHandler bk;
-        private EventHandler bu;
+        private EventHandler DrawCustomRectEventEvent;
+        private EventHandler DoDrawLinkNormalEventEvent;
+        private EventHandler DoDrawLinkUpRightEventEvent;
+        private EventHandler DoDrawCornerLinkEventEvent;
+        private EventHandler DoDrawBezierLinkEventEvent;
+        private EventHandler DoRotateEventEvent;
+        private EventHandler DoCmdAutoPanEventEvent;
+        private EventHandler DoEditSpotEventEvent;
+        private EventHandler SetModifiedFlagEventEvent;
+        private EventHandler DoOnPrepareDCEvent;
+        private EventHandler DoDrawTableEventEvent;
         private EventHandler DoZoomToSelectionEvent;
         private EventHandler DoShowHeaderAndFooterDlgEventEvent;
         private EventHandler DoShowTextDlgEventEvent;
@@ -81,80 +81,80 @@ namespace AxTKDRAWCADLib
         /// </summary>
         public event EventHandler DrawCustomRectEvent
         {
-            add { SubscribeHandler(ref ay, value); }
-            remove { UnsubscribeHandler(ref ay, value); }
+            add { SubscribeHandler(ref DrawCustomRectEventEvent, value); }
+            remove { UnsubscribeHandler(ref DrawCustomRectEventEvent, value); }
         }
         /// <summary>
         /// DoDrawLinkNormalEvent 事件的处理程序类型为 System.EventHandler。
         /// </summary>
         public event EventHandler DoDrawLinkNormalEvent
         {
-            add { SubscribeHandler(ref az, value); }
-            remove { UnsubscribeHandler(ref az, value); }
+            add { SubscribeHandler(ref DoDrawLinkNormalEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoDrawLinkNormalEventEvent, value); }
         }
         /// <summary>
         /// DoDrawLinkUpRightEvent 事件的处理程序类型为 System.EventHandler。
         /// </summary>
         public event EventHandler DoDrawLinkUpRightEvent
         {
-            add { SubscribeHandler(ref ba, value); }
-            remove { UnsubscribeHandler(ref ba, value); }
+            add { SubscribeHandler(ref DoDrawLinkUpRightEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoDrawLinkUpRightEventEvent, value); }
         }
         /// <summary>
         /// DoDrawCornerLinkEvent 事件的处理程序类型为 System.EventHandler。
         /// </summary>
         public event EventHandler DoDrawCornerLinkEvent
         {
-            add { SubscribeHandler(ref bb, value); }
-            remove { UnsubscribeHandler(ref bb, value); }
+            add { SubscribeHandler(ref DoDrawCornerLinkEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoDrawCornerLinkEventEvent, value); }
         }
         /// <summary>
         /// DoDrawBezierLinkEvent 事件的处理程序类型为 System.EventHandler。
         /// </summary>
         public event EventHandler DoDrawBezierLinkEvent
         {
-            add { SubscribeHandler(ref bc, value); }
-            remove { UnsubscribeHandler(ref bc, value); }
+            add { SubscribeHandler(ref DoDrawBezierLinkEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoDrawBezierLinkEventEvent, value); }
         }
         /// <summary>
         /// DoRotateEvent 事件的处理程序类型为 System.EventHandler。
         /// </summary>
         public event EventHandler DoRotateEvent
         {
-            add { SubscribeHandler(ref bd, value); }
-            remove { UnsubscribeHandler(ref bd, value); }
+            add { SubscribeHandler(ref DoRotateEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoRotateEventEvent, value); }
         }
         /// <summary>
         /// RotateAngleEvent 事件的处理程序类型为 _DTKDrawCADEvents_RotateAngleEventHandler。
         /// </summary>
         public event _DTKDrawCADEvents_RotateAngleEventHandler RotateAngleEvent
         {
-            add { SubscribeHandler(ref be, value); }
-            remove { UnsubscribeHandler(ref be, value); }
+            add { SubscribeHandler(ref RotateAngleEventEvent, value); }
+            remove { UnsubscribeHandler(ref RotateAngleEventEvent, value); }
         }
         /// <summary>
         /// DoCmdAutoPanEvent 事件的处理程序类型为 System.EventHandler。
         /// </summary>
         public event EventHandler DoCmdAutoPanEvent
         {
-            add { SubscribeHandler(ref bf, value); }
-            remove { UnsubscribeHandler(ref bf, value); }
+            add { SubscribeHandler(ref DoCmdAutoPanEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoCmdAutoPanEventEvent, value); }
         }
         /// <summary>
         /// DoEditSpotEvent 事件的处理程序类型为 System.EventHandler。
         /// </summary>
         public event EventHandler DoEditSpotEvent
         {
-            add { SubscribeHandler(ref bg, value); }
-            remove { UnsubscribeHandler(ref bg, value); }
+            add { SubscribeHandler(ref DoEditSpotEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoEditSpotEventEvent, value); }
         }
         /// <summary>
         /// SetModifiedFlagEvent 事件的处理程序类型为 System.EventHandler。
         /// </summary>
         public event EventHandler SetModifiedFlagEvent
         {
-            add { SubscribeHandler(ref bh, value); }
-            remove { UnsubscribeHandler(ref bh, value); }
+            add { SubscribeHandler(ref SetModifiedFlagEventEvent, value); }
+            remove { UnsubscribeHandler(ref SetModifiedFlagEventEvent, value); }
         }
         /// <summary>
         /// DoHitTest 事件的处理程序类型为 _DTKDrawCADEvents_DoHitTestEventHandler。
@@ -177,8 +177,8 @@ namespace AxTKDRAWCADLib
         /// </summary>
         public event EventHandler DoOnPrepareDC
         {
-            add { SubscribeHandler(ref bk, value); }
-            remove { UnsubscribeHandler(ref bk, value); }
+            add { SubscribeHandler(ref DoOnPrepareDCEvent, value); }
+            remove { UnsubscribeHandler(ref DoOnPrepareDCEvent, value); }
         }
         /// <summary>
         /// DoLButtonDown 事件的处理程序类型为 _DTKDrawCADEvents_DoLButtonDownEventHandler。
@@ -259,8 +259,8 @@ namespace AxTKDRAWCADLib
         /// </summary>
         public event EventHandler DoDrawTableEvent
         {
-            add { SubscribeHandler(ref bu, value); }
-            remove { UnsubscribeHandler(ref bu, value); }
+            add { SubscribeHandler(ref DoDrawTableEventEvent, value); }
+            remove { UnsubscribeHandler(ref DoDrawTableEventEvent, value); }
         }
         /// <summary>
         /// OnContextClickBackground 事件的处理程序类型为 _DTKDrawCADEvents_OnContextClickBackgroundEventHandler。

@@ -219,14 +219,14 @@ public partial class AxTKDrawCAD: System.Windows.Forms.AxHost {
     }
     
     internal void RaiseOnBeforeWriteData(object sender, System.EventArgs e) {
-      if((this.v != null)) {
-        this.v(sender, e);
+      if((this.BeforeWriteDataEvent != null)) {
+        this.BeforeWriteDataEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoSelectionChanged(object sender, System.EventArgs e) {
-      if((this.w != null)) {
-        this.w(sender, e);
+      if((this.DoSelectionChangedEvent != null)) {
+        this.DoSelectionChangedEvent(sender, e);
       }
     }
     
@@ -261,98 +261,98 @@ public partial class AxTKDrawCAD: System.Windows.Forms.AxHost {
     }
     
     internal void RaiseOnAfterMove(object sender, System.EventArgs e) {
-      if((this.ae != null)) {
-        this.ae(sender, e);
+      if((this.AfterMoveEvent != null)) {
+        this.AfterMoveEvent(sender, e);
       }
     }
     
     internal void RaiseOnAfterGroup(object sender, System.EventArgs e) {
-      if((this.af != null)) {
-        this.af(sender, e);
+      if((this.AfterGroupEvent != null)) {
+        this.AfterGroupEvent(sender, e);
       }
     }
     
     internal void RaiseOnAfterUnGroup(object sender, System.EventArgs e) {
-      if((this.ag != null)) {
-        this.ag(sender, e);
+      if((this.AfterUnGroupEvent != null)) {
+        this.AfterUnGroupEvent(sender, e);
       }
     }
     
     internal void RaiseOnAfterSizePoint(object sender, System.EventArgs e) {
-      if((this.ah != null)) {
-        this.ah(sender, e);
+      if((this.AfterSizePointEvent != null)) {
+        this.AfterSizePointEvent(sender, e);
       }
     }
     
     internal void RaiseOnAfterMoveLinkPoint(object sender, System.EventArgs e) {
-      if((this.ai != null)) {
-        this.ai(sender, e);
+      if((this.AfterMoveLinkPointEvent != null)) {
+        this.AfterMoveLinkPointEvent(sender, e);
       }
     }
     
     internal void RaiseOnAfterMoveCenterPoint(object sender, System.EventArgs e) {
-      if((this.aj != null)) {
-        this.aj(sender, e);
+      if((this.AfterMoveCenterPointEvent != null)) {
+        this.AfterMoveCenterPointEvent(sender, e);
       }
     }
     
     internal void RaiseOnAfterMoveAnchor(object sender, System.EventArgs e) {
-      if((this.ak != null)) {
-        this.ak(sender, e);
+      if((this.AfterMoveAnchorEvent != null)) {
+        this.AfterMoveAnchorEvent(sender, e);
       }
     }
     
     internal void RaiseOnAfterMoveSecondAnchor(object sender, System.EventArgs e) {
-      if((this.al != null)) {
-        this.al(sender, e);
+      if((this.AfterMoveSecondAnchorEvent != null)) {
+        this.AfterMoveSecondAnchorEvent(sender, e);
       }
     }
     
     internal void RaiseOnAfterMoveThirdAnchor(object sender, System.EventArgs e) {
-      if((this.am != null)) {
-        this.am(sender, e);
+      if((this.AfterMoveThirdAnchorEvent != null)) {
+        this.AfterMoveThirdAnchorEvent(sender, e);
       }
     }
     
     internal void RaiseOnAfterMoveFourAnchor(object sender, System.EventArgs e) {
-      if((this.an != null)) {
-        this.an(sender, e);
+      if((this.AfterMoveFourAnchorEvent != null)) {
+        this.AfterMoveFourAnchorEvent(sender, e);
       }
     }
     
     internal void RaiseOnAfterMoveFiveAnchor(object sender, System.EventArgs e) {
-      if((this.ao != null)) {
-        this.ao(sender, e);
+      if((this.AfterMoveFiveAnchorEvent != null)) {
+        this.AfterMoveFiveAnchorEvent(sender, e);
       }
     }
     
     internal void RaiseOnAfterAddPoint(object sender, System.EventArgs e) {
-      if((this.ap != null)) {
-        this.ap(sender, e);
+      if((this.AfterAddPointEvent != null)) {
+        this.AfterAddPointEvent(sender, e);
       }
     }
     
     internal void RaiseOnAfterDeletePoint(object sender, System.EventArgs e) {
-      if((this.aq != null)) {
-        this.aq(sender, e);
+      if((this.AfterDeletePointEvent != null)) {
+        this.AfterDeletePointEvent(sender, e);
       }
     }
     
     internal void RaiseOnAfterRemoveShape(object sender, System.EventArgs e) {
-      if((this.ar != null)) {
-        this.ar(sender, e);
+      if((this.AfterRemoveShapeEvent != null)) {
+        this.AfterRemoveShapeEvent(sender, e);
       }
     }
     
     internal void RaiseOnAfterResizeShape(object sender, System.EventArgs e) {
-      if((this.at != null)) {
-        this.at(sender, e);
+      if((this.AfterResizeShapeEvent != null)) {
+        this.AfterResizeShapeEvent(sender, e);
       }
     }
     
     internal void RaiseOnAfterRotateShape(object sender, System.EventArgs e) {
-      if((this.au != null)) {
-        this.au(sender, e);
+      if((this.AfterRotateShapeEvent != null)) {
+        this.AfterRotateShapeEvent(sender, e);
       }
     }
     
@@ -375,62 +375,62 @@ public partial class AxTKDrawCAD: System.Windows.Forms.AxHost {
     }
     
     internal void RaiseOnDrawCustomRectEvent(object sender, System.EventArgs e) {
-      if((this.ay != null)) {
-        this.ay(sender, e);
+      if((this.DrawCustomRectEventEvent != null)) {
+        this.DrawCustomRectEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawLinkNormalEvent(object sender, System.EventArgs e) {
-      if((this.az != null)) {
-        this.az(sender, e);
+      if((this.DoDrawLinkNormalEventEvent != null)) {
+        this.DoDrawLinkNormalEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawLinkUpRightEvent(object sender, System.EventArgs e) {
-      if((this.ba != null)) {
-        this.ba(sender, e);
+      if((this.DoDrawLinkUpRightEventEvent != null)) {
+        this.DoDrawLinkUpRightEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawCornerLinkEvent(object sender, System.EventArgs e) {
-      if((this.bb != null)) {
-        this.bb(sender, e);
+      if((this.DoDrawCornerLinkEventEvent != null)) {
+        this.DoDrawCornerLinkEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoDrawBezierLinkEvent(object sender, System.EventArgs e) {
-      if((this.bc != null)) {
-        this.bc(sender, e);
+      if((this.DoDrawBezierLinkEventEvent != null)) {
+        this.DoDrawBezierLinkEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoRotateEvent(object sender, System.EventArgs e) {
-      if((this.bd != null)) {
-        this.bd(sender, e);
+      if((this.DoRotateEventEvent != null)) {
+        this.DoRotateEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnRotateAngleEvent(object sender, _DTKDrawCADEvents_RotateAngleEvent e) {
-      if((this.be != null)) {
-        this.be(sender, e);
+      if((this.RotateAngleEventEvent != null)) {
+        this.RotateAngleEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoCmdAutoPanEvent(object sender, System.EventArgs e) {
-      if((this.bf != null)) {
-        this.bf(sender, e);
+      if((this.DoCmdAutoPanEventEvent != null)) {
+        this.DoCmdAutoPanEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoEditSpotEvent(object sender, System.EventArgs e) {
-      if((this.bg != null)) {
-        this.bg(sender, e);
+      if((this.DoEditSpotEventEvent != null)) {
+        this.DoEditSpotEventEvent(sender, e);
       }
     }
     
     internal void RaiseOnSetModifiedFlagEvent(object sender, System.EventArgs e) {
-      if((this.bh != null)) {
-        this.bh(sender, e);
+      if((this.SetModifiedFlagEventEvent != null)) {
+        this.SetModifiedFlagEventEvent(sender, e);
       }
     }
     
@@ -447,8 +447,8 @@ public partial class AxTKDrawCAD: System.Windows.Forms.AxHost {
     }
     
     internal void RaiseOnDoOnPrepareDC(object sender, System.EventArgs e) {
-      if((this.bk != null)) {
-        this.bk(sender, e);
+      if((this.DoOnPrepareDCEvent != null)) {
+        this.DoOnPrepareDCEvent(sender, e);
       }
     }
     
@@ -507,8 +507,8 @@ public partial class AxTKDrawCAD: System.Windows.Forms.AxHost {
     }
     
     internal void RaiseOnDoDrawTableEvent(object sender, System.EventArgs e) {
-      if((this.bu != null)) {
-        this.bu(sender, e);
+      if((this.DoDrawTableEventEvent != null)) {
+        this.DoDrawTableEventEvent(sender, e);
       }
     }
     
@@ -753,80 +753,80 @@ public partial class AxTKDrawCAD: System.Windows.Forms.AxHost {
     }
     
     internal void RaiseOnDoRedo(object sender, System.EventArgs e) {
-      if((this.dm != null)) {
-        this.dm(sender, e);
+      if((this.DoRedoEvent != null)) {
+        this.DoRedoEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoCut(object sender, System.EventArgs e) {
-      if((this.dn != null)) {
-        this.dn(sender, e);
+      if((this.DoCutEvent != null)) {
+        this.DoCutEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoCopy(object sender, System.EventArgs e) {
-      if((this.dp != null)) {
-        this.dp(sender, e);
+      if((this.DoCopyEvent != null)) {
+        this.DoCopyEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoPaste(object sender, System.EventArgs e) {
-      if((this.dq != null)) {
-        this.dq(sender, e);
+      if((this.DoPasteEvent != null)) {
+        this.DoPasteEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoClear(object sender, System.EventArgs e) {
-      if((this.dr != null)) {
-        this.dr(sender, e);
+      if((this.DoClearEvent != null)) {
+        this.DoClearEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoClearAll(object sender, System.EventArgs e) {
-      if((this.ds != null)) {
-        this.ds(sender, e);
+      if((this.DoClearAllEvent != null)) {
+        this.DoClearAllEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoSelectAll(object sender, System.EventArgs e) {
-      if((this.dt != null)) {
-        this.dt(sender, e);
+      if((this.DoSelectAllEvent != null)) {
+        this.DoSelectAllEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoSetShowGrid(object sender, System.EventArgs e) {
-      if((this.du != null)) {
-        this.du(sender, e);
+      if((this.DoSetShowGridEvent != null)) {
+        this.DoSetShowGridEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoGridPropChange(object sender, System.EventArgs e) {
-      if((this.dv != null)) {
-        this.dv(sender, e);
+      if((this.DoGridPropChangeEvent != null)) {
+        this.DoGridPropChangeEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoSetDesignMode(object sender, System.EventArgs e) {
-      if((this.dw != null)) {
-        this.dw(sender, e);
+      if((this.DoSetDesignModeEvent != null)) {
+        this.DoSetDesignModeEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoSetSnapToGrid(object sender, System.EventArgs e) {
-      if((this.dx != null)) {
-        this.dx(sender, e);
+      if((this.DoSetSnapToGridEvent != null)) {
+        this.DoSetSnapToGridEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoSetGlueToHandle(object sender, System.EventArgs e) {
-      if((this.dy != null)) {
-        this.dy(sender, e);
+      if((this.DoSetGlueToHandleEvent != null)) {
+        this.DoSetGlueToHandleEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoSetShowPort(object sender, System.EventArgs e) {
-      if((this.dz != null)) {
-        this.dz(sender, e);
+      if((this.DoSetShowPortEvent != null)) {
+        this.DoSetShowPortEvent(sender, e);
       }
     }
     
@@ -837,38 +837,38 @@ public partial class AxTKDrawCAD: System.Windows.Forms.AxHost {
     }
     
     internal void RaiseOnDoZoomIn(object sender, System.EventArgs e) {
-      if((this.eb != null)) {
-        this.eb(sender, e);
+      if((this.DoZoomInEvent != null)) {
+        this.DoZoomInEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoZoomOut(object sender, System.EventArgs e) {
-      if((this.ec != null)) {
-        this.ec(sender, e);
+      if((this.DoZoomOutEvent != null)) {
+        this.DoZoomOutEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoZoomToFitPage(object sender, System.EventArgs e) {
-      if((this.ed != null)) {
-        this.ed(sender, e);
+      if((this.DoZoomToFitPageEvent != null)) {
+        this.DoZoomToFitPageEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoZoomToFitPageHeight(object sender, System.EventArgs e) {
-      if((this.ee != null)) {
-        this.ee(sender, e);
+      if((this.DoZoomToFitPageHeightEvent != null)) {
+        this.DoZoomToFitPageHeightEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoZoomToFitPageWidth(object sender, System.EventArgs e) {
-      if((this.ef != null)) {
-        this.ef(sender, e);
+      if((this.DoZoomToFitPageWidthEvent != null)) {
+        this.DoZoomToFitPageWidthEvent(sender, e);
       }
     }
     
     internal void RaiseOnDoZoomToFitSelect(object sender, System.EventArgs e) {
-      if((this.eg != null)) {
-        this.eg(sender, e);
+      if((this.DoZoomToFitSelectEvent != null)) {
+        this.DoZoomToFitSelectEvent(sender, e);
       }
     }
     

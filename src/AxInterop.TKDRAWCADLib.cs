@@ -16,24 +16,24 @@ namespace AxTKDRAWCADLib
     
     public partial class AxTKDrawCAD : System.Windows.Forms.AxHost
     {
-        private System.EventHandler v;
-        private System.EventHandler w;
-        private System.EventHandler ae;
-        private System.EventHandler af;
-        private System.EventHandler ag;
-        private System.EventHandler ah;
-        private System.EventHandler ai;
-        private System.EventHandler aj;
-        private System.EventHandler ak;
-        private System.EventHandler al;
-        private System.EventHandler am;
-        private System.EventHandler an;
-        private System.EventHandler ao;
-        private System.EventHandler ap;
-        private System.EventHandler aq;
-        private System.EventHandler ar;
-        private System.EventHandler at;
-        private System.EventHandler au;
+        private System.EventHandler BeforeWriteDataEvent;
+        private System.EventHandler DoSelectionChangedEvent;
+        private System.EventHandler AfterMoveEvent;
+        private System.EventHandler AfterGroupEvent;
+        private System.EventHandler AfterUnGroupEvent;
+        private System.EventHandler AfterSizePointEvent;
+        private System.EventHandler AfterMoveLinkPointEvent;
+        private System.EventHandler AfterMoveCenterPointEvent;
+        private System.EventHandler AfterMoveAnchorEvent;
+        private System.EventHandler AfterMoveSecondAnchorEvent;
+        private System.EventHandler AfterMoveThirdAnchorEvent;
+        private System.EventHandler AfterMoveFourAnchorEvent;
+        private System.EventHandler AfterMoveFiveAnchorEvent;
+        private System.EventHandler AfterAddPointEvent;
+        private System.EventHandler AfterDeletePointEvent;
+        private System.EventHandler AfterRemoveShapeEvent;
+        private System.EventHandler AfterResizeShapeEvent;
+        private System.EventHandler AfterRotateShapeEvent;
         
         /// <summary>
         /// Subscriptions to OnSwitchOpen are kept in OnSwitchOpenEvent, and both accessors change OnSwitchOpenEvent only through
@@ -230,7 +230,7 @@ namespace AxTKDRAWCADLib
         }
         
         /// <summary>
-        /// BeforeWriteData uses the standard System.EventHandler with field v. Its local value2
+        /// BeforeWriteData uses the standard System.EventHandler with field BeforeWriteDataEvent. Its local value2
         /// holds the built list, as resul does in the typed events.
         /// </summary>
         public event System.EventHandler BeforeWriteData
@@ -238,58 +238,58 @@ namespace AxTKDRAWCADLib
             add
             {
 				EventHandler eventHandler;
-				EventHandler eventHandler2 = v;
+				EventHandler eventHandler2 = BeforeWriteDataEvent;
                 do {
 					eventHandler = eventHandler2;
 					// Combine with a multicast value appends its whole invocation list in order:
 					// adding X+Y to A gives A+X+Y.
 					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref v, value2, eventHandler);
+                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref BeforeWriteDataEvent, value2, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
             remove
             {
 				EventHandler eventHandler;
-				EventHandler eventHandler2 = v;
+				EventHandler eventHandler2 = BeforeWriteDataEvent;
                 do {
 					eventHandler = eventHandler2;
 					// Removing a multicast delegate takes out its entries only where they appear
 					// together and in the same order: from A+X+Y, removing X+Y gives A, but from
 					// X+A+Y it changes nothing.
 					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref v, value2, eventHandler);
+                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref BeforeWriteDataEvent, value2, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
         }
         
         /// <summary>
-        /// DoSelectionChanged stores its EventHandler subscribers in w.
+        /// DoSelectionChanged stores its EventHandler subscribers in DoSelectionChangedEvent.
         /// </summary>
         public event System.EventHandler DoSelectionChanged
         {
             add
             {
 				EventHandler eventHandler;
-				EventHandler eventHandler2 = w;
+				EventHandler eventHandler2 = DoSelectionChangedEvent;
                 do {
 					eventHandler = eventHandler2;
 					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref w, value2, eventHandler);
+                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref DoSelectionChangedEvent, value2, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
             remove
             {
 				EventHandler eventHandler;
-				EventHandler eventHandler2 = w;
+				EventHandler eventHandler2 = DoSelectionChangedEvent;
                 do {
 					eventHandler = eventHandler2;
-					// When the only handler in w is removed, Remove returns null, so w holds null
+					// When the only handler in DoSelectionChangedEvent is removed, Remove returns null, so DoSelectionChangedEvent holds null
 					// and not an empty delegate.
 					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref w, value2, eventHandler);
+                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref DoSelectionChangedEvent, value2, eventHandler);
                 }
 				while ((object)eventHandler2 != eventHandler);
             }
@@ -451,7 +451,7 @@ namespace AxTKDRAWCADLib
         }
         
         /// <summary>
-        /// AfterMove keeps EventHandler subscribers in ae. Here value2 holds the value last seen in
+        /// AfterMove keeps EventHandler subscribers in AfterMoveEvent. Here value2 holds the value last seen in
         /// the field, and value3 or value4 holds the new list.
         /// </summary>
         public event System.EventHandler AfterMove
@@ -459,33 +459,33 @@ namespace AxTKDRAWCADLib
             add
             {
 				EventHandler eventHandler;
-				EventHandler value2 = ae;
+				EventHandler value2 = AfterMoveEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value3 = (EventHandler)Delegate.Combine(eventHandler, value);
-                    // The exchange publishes value3 only if ae still references eventHandler.
+                    // The exchange publishes value3 only if AfterMoveEvent still references eventHandler.
                     // Otherwise value2 takes the newer list and the loop runs again.
-                    value2 = System.Threading.Interlocked.CompareExchange(ref ae, value3, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterMoveEvent, value3, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
             remove
             {
 				EventHandler eventHandler;
-				EventHandler value2 = ae;
+				EventHandler value2 = AfterMoveEvent;
                 do {
 					eventHandler = value2;
-					// A handler never added to ae leaves value4 equal to eventHandler, so the loop
-					// ends at once with ae unchanged.
+					// A handler never added to AfterMoveEvent leaves value4 equal to eventHandler, so the loop
+					// ends at once with AfterMoveEvent unchanged.
 					EventHandler value4 = (EventHandler)Delegate.Remove(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref ae, value4, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterMoveEvent, value4, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
         }
         
         /// <summary>
-        /// AfterGroup keeps its EventHandler subscribers in af, with the same value2 and value3
+        /// AfterGroup keeps its EventHandler subscribers in AfterGroupEvent, with the same value2 and value3
         /// roles as AfterMove.
         /// </summary>
         public event System.EventHandler AfterGroup
@@ -493,29 +493,29 @@ namespace AxTKDRAWCADLib
             add
             {
 				EventHandler eventHandler;
-				EventHandler value2 = af;
+				EventHandler value2 = AfterGroupEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value3 = (EventHandler)Delegate.Combine(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref af, value3, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterGroupEvent, value3, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
             remove
             {
 				EventHandler eventHandler;
-				EventHandler value2 = af;
+				EventHandler value2 = AfterGroupEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value4 = (EventHandler)Delegate.Remove(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref af, value4, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterGroupEvent, value4, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
         }
         
         /// <summary>
-        /// AfterUnGroup uses ag, a field apart from af, so subscribing to grouping does not also
+        /// AfterUnGroup uses AfterUnGroupEvent, a field apart from AfterGroupEvent, so subscribing to grouping does not also
         /// subscribe to ungrouping.
         /// </summary>
         public event System.EventHandler AfterUnGroup
@@ -523,109 +523,109 @@ namespace AxTKDRAWCADLib
             add
             {
 				EventHandler eventHandler;
-				EventHandler value2 = ag;
+				EventHandler value2 = AfterUnGroupEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value3 = (EventHandler)Delegate.Combine(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref ag, value3, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterUnGroupEvent, value3, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
             remove
             {
 				EventHandler eventHandler;
-				EventHandler value2 = ag;
+				EventHandler value2 = AfterUnGroupEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value4 = (EventHandler)Delegate.Remove(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref ag, value4, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterUnGroupEvent, value4, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
         }
         
         /// <summary>
-        /// AfterSizePoint stores its subscribers in ah.
+        /// AfterSizePoint stores its subscribers in AfterSizePointEvent.
         /// </summary>
         public event System.EventHandler AfterSizePoint
         {
             add
             {
 				EventHandler eventHandler;
-				EventHandler value2 = ah;
+				EventHandler value2 = AfterSizePointEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value3 = (EventHandler)Delegate.Combine(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref ah, value3, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterSizePointEvent, value3, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
             remove
             {
 				EventHandler eventHandler;
-				EventHandler value2 = ah;
+				EventHandler value2 = AfterSizePointEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value4 = (EventHandler)Delegate.Remove(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref ah, value4, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterSizePointEvent, value4, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
         }
         
         /// <summary>
-        /// AfterMoveLinkPoint stores its subscribers in ai.
+        /// AfterMoveLinkPoint stores its subscribers in AfterMoveLinkPointEvent.
         /// </summary>
         public event System.EventHandler AfterMoveLinkPoint
         {
             add
             {
 				EventHandler eventHandler;
-				EventHandler value2 = ai;
+				EventHandler value2 = AfterMoveLinkPointEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value3 = (EventHandler)Delegate.Combine(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref ai, value3, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterMoveLinkPointEvent, value3, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
             remove
             {
 				EventHandler eventHandler;
-				EventHandler value2 = ai;
+				EventHandler value2 = AfterMoveLinkPointEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value4 = (EventHandler)Delegate.Remove(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref ai, value4, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterMoveLinkPointEvent, value4, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
         }
         
         /// <summary>
-        /// AfterMoveCenterPoint stores its subscribers in aj.
+        /// AfterMoveCenterPoint stores its subscribers in AfterMoveCenterPointEvent.
         /// </summary>
         public event System.EventHandler AfterMoveCenterPoint
         {
             add
             {
 				EventHandler eventHandler;
-				EventHandler value2 = aj;
+				EventHandler value2 = AfterMoveCenterPointEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value3 = (EventHandler)Delegate.Combine(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref aj, value3, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterMoveCenterPointEvent, value3, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
             remove
             {
 				EventHandler eventHandler;
-				EventHandler value2 = aj;
+				EventHandler value2 = AfterMoveCenterPointEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value4 = (EventHandler)Delegate.Remove(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref aj, value4, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterMoveCenterPointEvent, value4, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
@@ -633,210 +633,210 @@ namespace AxTKDRAWCADLib
         
         /// <summary>
         /// AfterMoveAnchor and the four numbered anchor events after it each have their own field,
-        /// ak through ao, so each anchor is subscribed to on its own.
+        /// AfterMoveAnchorEvent through AfterMoveFiveAnchorEvent, so each anchor is subscribed to on its own.
         /// </summary>
         public event System.EventHandler AfterMoveAnchor
         {
             add
             {
 				EventHandler eventHandler;
-				EventHandler value2 = ak;
+				EventHandler value2 = AfterMoveAnchorEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value3 = (EventHandler)Delegate.Combine(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref ak, value3, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterMoveAnchorEvent, value3, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
             remove
             {
 				EventHandler eventHandler;
-				EventHandler value2 = ak;
+				EventHandler value2 = AfterMoveAnchorEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value4 = (EventHandler)Delegate.Remove(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref ak, value4, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterMoveAnchorEvent, value4, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
         }
         
         /// <summary>
-        /// AfterMoveSecondAnchor stores its subscribers in al.
+        /// AfterMoveSecondAnchor stores its subscribers in AfterMoveSecondAnchorEvent.
         /// </summary>
         public event System.EventHandler AfterMoveSecondAnchor
         {
             add
             {
 				EventHandler eventHandler;
-				EventHandler value2 = al;
+				EventHandler value2 = AfterMoveSecondAnchorEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value3 = (EventHandler)Delegate.Combine(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref al, value3, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterMoveSecondAnchorEvent, value3, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
             remove
             {
 				EventHandler eventHandler;
-				EventHandler value2 = al;
+				EventHandler value2 = AfterMoveSecondAnchorEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value4 = (EventHandler)Delegate.Remove(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref al, value4, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterMoveSecondAnchorEvent, value4, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
         }
         
         /// <summary>
-        /// AfterMoveThirdAnchor stores its subscribers in am.
+        /// AfterMoveThirdAnchor stores its subscribers in AfterMoveThirdAnchorEvent.
         /// </summary>
         public event System.EventHandler AfterMoveThirdAnchor
         {
             add
             {
 				EventHandler eventHandler;
-				EventHandler value2 = am;
+				EventHandler value2 = AfterMoveThirdAnchorEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value3 = (EventHandler)Delegate.Combine(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref am, value3, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterMoveThirdAnchorEvent, value3, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
             remove
             {
 				EventHandler eventHandler;
-				EventHandler value2 = am;
+				EventHandler value2 = AfterMoveThirdAnchorEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value4 = (EventHandler)Delegate.Remove(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref am, value4, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterMoveThirdAnchorEvent, value4, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
         }
         
         /// <summary>
-        /// AfterMoveFourAnchor stores its subscribers in an.
+        /// AfterMoveFourAnchor stores its subscribers in AfterMoveFourAnchorEvent.
         /// </summary>
         public event System.EventHandler AfterMoveFourAnchor
         {
             add
             {
 				EventHandler eventHandler;
-				EventHandler value2 = an;
+				EventHandler value2 = AfterMoveFourAnchorEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value3 = (EventHandler)Delegate.Combine(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref an, value3, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterMoveFourAnchorEvent, value3, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
             remove
             {
 				EventHandler eventHandler;
-				EventHandler value2 = an;
+				EventHandler value2 = AfterMoveFourAnchorEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value4= (EventHandler)Delegate.Remove(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref an, value4, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterMoveFourAnchorEvent, value4, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
         }
         
         /// <summary>
-        /// AfterMoveFiveAnchor stores its subscribers in ao.
+        /// AfterMoveFiveAnchor stores its subscribers in AfterMoveFiveAnchorEvent.
         /// </summary>
         public event System.EventHandler AfterMoveFiveAnchor
         {
             add
             {
 				EventHandler eventHandler;
-				EventHandler value2 = ao;
+				EventHandler value2 = AfterMoveFiveAnchorEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value3 = (EventHandler)Delegate.Combine(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref ao, value3, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterMoveFiveAnchorEvent, value3, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
             remove
             {
 				EventHandler eventHandler;
-				EventHandler value2 = ao;
+				EventHandler value2 = AfterMoveFiveAnchorEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value4 = (EventHandler)Delegate.Remove(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref ao, value4, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterMoveFiveAnchorEvent, value4, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
         }
         
         /// <summary>
-        /// AfterAddPoint stores its subscribers in ap.
+        /// AfterAddPoint stores its subscribers in AfterAddPointEvent.
         /// </summary>
         public event System.EventHandler AfterAddPoint
         {
             add
             {
 				EventHandler eventHandler;
-				EventHandler value2 = ap;
+				EventHandler value2 = AfterAddPointEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value3 = (EventHandler)Delegate.Combine(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref ap, value3, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterAddPointEvent, value3, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
             remove
             {
 				EventHandler eventHandler;
-				EventHandler value2 = ap;
+				EventHandler value2 = AfterAddPointEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value4= (EventHandler)Delegate.Remove(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref ap, value4, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterAddPointEvent, value4, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
         }
         
         /// <summary>
-        /// AfterDeletePoint stores its subscribers in aq.
+        /// AfterDeletePoint stores its subscribers in AfterDeletePointEvent.
         /// </summary>
         public event System.EventHandler AfterDeletePoint
         {
             add
             {
 				EventHandler eventHandler;
-				EventHandler value2 = aq;
+				EventHandler value2 = AfterDeletePointEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value3 = (EventHandler)Delegate.Combine(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref aq, value3, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterDeletePointEvent, value3, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
             remove
             {
 				EventHandler eventHandler;
-				EventHandler value2 = aq;
+				EventHandler value2 = AfterDeletePointEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value4 = (EventHandler)Delegate.Remove(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref aq, value4, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterDeletePointEvent, value4, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
         }
         
         /// <summary>
-        /// AfterRemoveShape stores its subscribers in ar. It uses the plain EventHandler type,
+        /// AfterRemoveShape stores its subscribers in AfterRemoveShapeEvent. It uses the plain EventHandler type,
         /// unlike the typed BeforeRemoveShape.
         /// </summary>
         public event System.EventHandler AfterRemoveShape
@@ -844,80 +844,80 @@ namespace AxTKDRAWCADLib
             add
             {
 				EventHandler eventHandler;
-				EventHandler value2 = ar;
+				EventHandler value2 = AfterRemoveShapeEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value3 = (EventHandler)Delegate.Combine(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref ar, value3, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterRemoveShapeEvent, value3, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
             remove
             {
 				EventHandler eventHandler;
-				EventHandler value2 = ar;
+				EventHandler value2 = AfterRemoveShapeEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value4 = (EventHandler)Delegate.Remove(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref ar, value4, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterRemoveShapeEvent, value4, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
         }
         
         /// <summary>
-        /// AfterResizeShape stores its subscribers in at.
+        /// AfterResizeShape stores its subscribers in AfterResizeShapeEvent.
         /// </summary>
         public event System.EventHandler AfterResizeShape
         {
             add
             {
 				EventHandler eventHandler;
-				EventHandler value2 = at;
+				EventHandler value2 = AfterResizeShapeEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value3 = (EventHandler)Delegate.Combine(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref at, value3, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterResizeShapeEvent, value3, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
             remove
             {
 				EventHandler eventHandler;
-				EventHandler value2 = at;
+				EventHandler value2 = AfterResizeShapeEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value4 = (EventHandler)Delegate.Remove(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref at, value4, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterResizeShapeEvent, value4, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
         }
         
         /// <summary>
-        /// AfterRotateShape stores its subscribers in au.
+        /// AfterRotateShape stores its subscribers in AfterRotateShapeEvent.
         /// </summary>
         public event System.EventHandler AfterRotateShape
         {
             add
             {
 				EventHandler eventHandler;
-				EventHandler value2 = au;
+				EventHandler value2 = AfterRotateShapeEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value3 = (EventHandler)Delegate.Combine(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref au, value3, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterRotateShapeEvent, value3, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
             remove
             {
 				EventHandler eventHandler;
-				EventHandler value2 = au;
+				EventHandler value2 = AfterRotateShapeEvent;
                 do {
 					eventHandler = value2;
 					EventHandler value4 = (EventHandler)Delegate.Remove(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref au, value4, eventHandler);
+                    value2 = System.Threading.Interlocked.CompareExchange(ref AfterRotateShapeEvent, value4, eventHandler);
                 }
 				while ((object)value2 != eventHandler);
             }
@@ -954,7 +954,7 @@ namespace AxTKDRAWCADLib
         }
         
         /// <summary>
-        /// BeforeRemoveShape keeps its typed handlers in BeforeRemoveShapeEvent, apart from ar, so subscribers to
+        /// BeforeRemoveShape keeps its typed handlers in BeforeRemoveShapeEvent, apart from AfterRemoveShapeEvent, so subscribers to
         /// AfterRemoveShape are not in this list.
         /// </summary>
         public event _DTKDrawCADEvents_BeforeRemoveShapeEventHandler BeforeRemoveShape

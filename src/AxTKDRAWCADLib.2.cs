@@ -4,48 +4,48 @@ namespace AxTKDRAWCADLib
 {
 	public partial class AxTKDrawCAD : AxHost
 	{
-		private EventHandler dm;
-		private EventHandler dn;
-		private EventHandler dp;
-		private EventHandler dq;
-		private EventHandler dr;
-		private EventHandler ds;
-		private EventHandler dt;
-		private EventHandler du;
-		private EventHandler dv;
-		private EventHandler dw;
-		private EventHandler dx;
-		private EventHandler dy;
-		private EventHandler dz;
-		private EventHandler eb;
-		private EventHandler ec;
-		private EventHandler ed;
-		private EventHandler ee;
-		private EventHandler ef;
-		private EventHandler eg;
+		private EventHandler DoRedoEvent;
+		private EventHandler DoCutEvent;
+		private EventHandler DoCopyEvent;
+		private EventHandler DoPasteEvent;
+		private EventHandler DoClearEvent;
+		private EventHandler DoClearAllEvent;
+		private EventHandler DoSelectAllEvent;
+		private EventHandler DoSetShowGridEvent;
+		private EventHandler DoGridPropChangeEvent;
+		private EventHandler DoSetDesignModeEvent;
+		private EventHandler DoSetSnapToGridEvent;
+		private EventHandler DoSetGlueToHandleEvent;
+		private EventHandler DoSetShowPortEvent;
+		private EventHandler DoZoomInEvent;
+		private EventHandler DoZoomOutEvent;
+		private EventHandler DoZoomToFitPageEvent;
+		private EventHandler DoZoomToFitPageHeightEvent;
+		private EventHandler DoZoomToFitPageWidthEvent;
+		private EventHandler DoZoomToFitSelectEvent;
 		public event EventHandler DoRedo
 		{
 			add
 			{
-				EventHandler eventHandler = this.dm;
+				EventHandler eventHandler = this.DoRedoEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.dm, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoRedoEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
 			remove
 			{
-				EventHandler eventHandler = this.dm;
+				EventHandler eventHandler = this.DoRedoEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.dm, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoRedoEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
@@ -55,25 +55,25 @@ namespace AxTKDRAWCADLib
 		{
 			add
 			{
-				EventHandler eventHandler = this.dn;
+				EventHandler eventHandler = this.DoCutEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.dn, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoCutEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
 			remove
 			{
-				EventHandler eventHandler = this.dn;
+				EventHandler eventHandler = this.DoCutEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.dn, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoCutEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
@@ -83,25 +83,25 @@ namespace AxTKDRAWCADLib
 		{
 			add
 			{
-				EventHandler eventHandler = this.dp;
+				EventHandler eventHandler = this.DoCopyEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.dp, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoCopyEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
 			remove
 			{
-				EventHandler eventHandler = this.dp;
+				EventHandler eventHandler = this.DoCopyEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.dp, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoCopyEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
@@ -111,25 +111,25 @@ namespace AxTKDRAWCADLib
 		{
 			add
 			{
-				EventHandler eventHandler = this.dq;
+				EventHandler eventHandler = this.DoPasteEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.dq, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoPasteEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
 			remove
 			{
-				EventHandler eventHandler = this.dq;
+				EventHandler eventHandler = this.DoPasteEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.dq, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoPasteEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
@@ -139,25 +139,25 @@ namespace AxTKDRAWCADLib
 		{
 			add
 			{
-				EventHandler eventHandler = this.dr;
+				EventHandler eventHandler = this.DoClearEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.dr, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoClearEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
 			remove
 			{
-				EventHandler eventHandler = this.dr;
+				EventHandler eventHandler = this.DoClearEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.dr, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoClearEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
@@ -167,25 +167,25 @@ namespace AxTKDRAWCADLib
 		{
 			add
 			{
-				EventHandler eventHandler = this.ds;
+				EventHandler eventHandler = this.DoClearAllEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.ds, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoClearAllEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
 			remove
 			{
-				EventHandler eventHandler = this.ds;
+				EventHandler eventHandler = this.DoClearAllEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.ds, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoClearAllEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
@@ -195,25 +195,25 @@ namespace AxTKDRAWCADLib
 		{
 			add
 			{
-				EventHandler eventHandler = this.dt;
+				EventHandler eventHandler = this.DoSelectAllEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.dt, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoSelectAllEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
 			remove
 			{
-				EventHandler eventHandler = this.dt;
+				EventHandler eventHandler = this.DoSelectAllEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.dt, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoSelectAllEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
@@ -223,25 +223,25 @@ namespace AxTKDRAWCADLib
 		{
 			add
 			{
-				EventHandler eventHandler = this.du;
+				EventHandler eventHandler = this.DoSetShowGridEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.du, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoSetShowGridEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
 			remove
 			{
-				EventHandler eventHandler = this.du;
+				EventHandler eventHandler = this.DoSetShowGridEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.du, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoSetShowGridEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
@@ -251,25 +251,25 @@ namespace AxTKDRAWCADLib
 		{
 			add
 			{
-				EventHandler eventHandler = this.dv;
+				EventHandler eventHandler = this.DoGridPropChangeEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.dv, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoGridPropChangeEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
 			remove
 			{
-				EventHandler eventHandler = this.dv;
+				EventHandler eventHandler = this.DoGridPropChangeEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.dv, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoGridPropChangeEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
@@ -279,25 +279,25 @@ namespace AxTKDRAWCADLib
 		{
 			add
 			{
-				EventHandler eventHandler = this.dw;
+				EventHandler eventHandler = this.DoSetDesignModeEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.dw, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoSetDesignModeEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
 			remove
 			{
-				EventHandler eventHandler = this.dw;
+				EventHandler eventHandler = this.DoSetDesignModeEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.dw, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoSetDesignModeEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
@@ -307,25 +307,25 @@ namespace AxTKDRAWCADLib
 		{
 			add
 			{
-				EventHandler eventHandler = this.dx;
+				EventHandler eventHandler = this.DoSetSnapToGridEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.dx, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoSetSnapToGridEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
 			remove
 			{
-				EventHandler eventHandler = this.dx;
+				EventHandler eventHandler = this.DoSetSnapToGridEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.dx, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoSetSnapToGridEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
@@ -335,25 +335,25 @@ namespace AxTKDRAWCADLib
 		{
 			add
 			{
-				EventHandler eventHandler = this.dy;
+				EventHandler eventHandler = this.DoSetGlueToHandleEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.dy, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoSetGlueToHandleEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
 			remove
 			{
-				EventHandler eventHandler = this.dy;
+				EventHandler eventHandler = this.DoSetGlueToHandleEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.dy, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoSetGlueToHandleEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
@@ -363,25 +363,25 @@ namespace AxTKDRAWCADLib
 		{
 			add
 			{
-				EventHandler eventHandler = this.dz;
+				EventHandler eventHandler = this.DoSetShowPortEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.dz, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoSetShowPortEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
 			remove
 			{
-				EventHandler eventHandler = this.dz;
+				EventHandler eventHandler = this.DoSetShowPortEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.dz, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoSetShowPortEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
@@ -419,25 +419,25 @@ namespace AxTKDRAWCADLib
 		{
 			add
 			{
-				EventHandler eventHandler = this.eb;
+				EventHandler eventHandler = this.DoZoomInEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.eb, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoZoomInEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
 			remove
 			{
-				EventHandler eventHandler = this.eb;
+				EventHandler eventHandler = this.DoZoomInEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.eb, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoZoomInEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
@@ -447,25 +447,25 @@ namespace AxTKDRAWCADLib
 		{
 			add
 			{
-				EventHandler eventHandler = this.ec;
+				EventHandler eventHandler = this.DoZoomOutEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.ec, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoZoomOutEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
 			remove
 			{
-				EventHandler eventHandler = this.ec;
+				EventHandler eventHandler = this.DoZoomOutEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.ec, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoZoomOutEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
@@ -475,25 +475,25 @@ namespace AxTKDRAWCADLib
 		{
 			add
 			{
-				EventHandler eventHandler = this.ed;
+				EventHandler eventHandler = this.DoZoomToFitPageEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.ed, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoZoomToFitPageEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
 			remove
 			{
-				EventHandler eventHandler = this.ed;
+				EventHandler eventHandler = this.DoZoomToFitPageEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.ed, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoZoomToFitPageEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
@@ -503,25 +503,25 @@ namespace AxTKDRAWCADLib
 		{
 			add
 			{
-				EventHandler eventHandler = this.ee;
+				EventHandler eventHandler = this.DoZoomToFitPageHeightEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.ee, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoZoomToFitPageHeightEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
 			remove
 			{
-				EventHandler eventHandler = this.ee;
+				EventHandler eventHandler = this.DoZoomToFitPageHeightEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.ee, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoZoomToFitPageHeightEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
@@ -531,25 +531,25 @@ namespace AxTKDRAWCADLib
 		{
 			add
 			{
-				EventHandler eventHandler = this.ef;
+				EventHandler eventHandler = this.DoZoomToFitPageWidthEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.ef, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoZoomToFitPageWidthEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
 			remove
 			{
-				EventHandler eventHandler = this.ef;
+				EventHandler eventHandler = this.DoZoomToFitPageWidthEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.ef, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoZoomToFitPageWidthEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
@@ -559,25 +559,25 @@ namespace AxTKDRAWCADLib
 		{
 			add
 			{
-				EventHandler eventHandler = this.eg;
+				EventHandler eventHandler = this.DoZoomToFitSelectEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.eg, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoZoomToFitSelectEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}
 			remove
 			{
-				EventHandler eventHandler = this.eg;
+				EventHandler eventHandler = this.DoZoomToFitSelectEvent;
 				EventHandler eventHandler2;
 				do
 				{
 					eventHandler2 = eventHandler;
 					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.eg, value2, eventHandler2);
+					eventHandler = System.Threading.Interlocked.CompareExchange<EventHandler>(ref this.DoZoomToFitSelectEvent, value2, eventHandler2);
 				}
 				while (eventHandler != eventHandler2);
 			}

@@ -95,7 +95,7 @@ namespace AxTKDRAWCADLib
         private System.EventHandler DoMouseEventEvent;
         /// <summary>DoMoveDlgEvent</summary>
         private System.EventHandler DoMoveDlgEventEvent;
-        private _DTKDrawCADEvents_RotateAngleEventHandler be;
+        private _DTKDrawCADEvents_RotateAngleEventHandler RotateAngleEventEvent;
         private System.EventHandler DoRowHeightChangedEventEvent;
         private System.EventHandler DoSetBlockObjectEventEvent;
         private System.EventHandler DoSetupAutoCopyEventEvent;
