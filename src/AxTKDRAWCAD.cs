@@ -4,7 +4,7 @@ namespace AxTKDRAWCADLib
     {
         public virtual void RemoveAllFromSelection(sbyte bRedraw)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RemoveAllFromSelection", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -12,7 +12,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual sbyte DoBendFree()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DoBendFree", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -21,7 +21,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual sbyte IsAllowBendFree()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsAllowBendFree", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -30,7 +30,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void SelectNewShape(int shape)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelectNewShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -38,7 +38,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void ShowPanWindow(sbyte bShow)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowPanWindow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -46,7 +46,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void ShowFileBar(sbyte bShow)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowFileBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -54,7 +54,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void ShowDrawBar(sbyte bShow)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowDrawBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -62,7 +62,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void ShowFontBar(sbyte bShow)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowFontBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -70,7 +70,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void ShowFormartBar(sbyte bShow)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowFormartBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -78,7 +78,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void ShowAlignBar(sbyte bShow)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowAlignBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -86,7 +86,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void ShowStatusBar(sbyte bShow)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowStatusBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -94,7 +94,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void ShowLinkBar(sbyte bShow)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowLinkBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -102,7 +102,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void ShowOperatorBar(sbyte bShow)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowOperatorBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -110,7 +110,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void SetAllowHoleLink(short bEnable)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetAllowHoleLink", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -118,7 +118,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual sbyte IsPanWindowVisible()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsPanWindowVisible", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -127,7 +127,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual sbyte IsFileBarVisible()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsFileBarVisible", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -136,7 +136,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual sbyte IsDrawBarVisible()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsDrawBarVisible", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -145,7 +145,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual sbyte IsFontBarVisible()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsFontBarVisible", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -154,7 +154,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void LoadMemory(int hMem, ref int xlen)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadMemory", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -162,7 +162,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual sbyte SaveMemory2(string filename, int pData, int nSize)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveMemory2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -171,7 +171,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int LoadMemory2(string filename, int lpData)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadMemory2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -180,7 +180,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void InsertOleShape()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertOleShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -188,7 +188,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void ShowOpenFileDialog()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowOpenFileDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -196,7 +196,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void ShowSaveFileDialog()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowSaveFileDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -204,7 +204,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void ShowTemplateOpenDialog()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowTemplateOpenDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -212,7 +212,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void ShowSaveTemplateDialog()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowSaveTemplateDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -220,7 +220,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void ShowOptionDialog()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowOptionDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -228,7 +228,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void UpdateAllWindows()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UpdateAllWindows", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -236,7 +236,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void DoSetDBName()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DoSetDBName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -244,7 +244,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int AddBoxShape(int xPos, int yPos, int szWidth, int szHeight, string strCaption)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddBoxShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -253,7 +253,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int GetShapeType(int shape)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapeType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -262,7 +262,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual string GetCurrentText(int shape)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -271,7 +271,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void SetCurrentText(int shape, string sText)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCurrentText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -279,7 +279,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual sbyte IsEFormShape(int shape)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsEFormShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -288,7 +288,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int GetEFormFocusShape()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEFormFocusShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -297,7 +297,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void SetPointLimitWithPage(sbyte bWithIn)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPointLimitWithPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -305,7 +305,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void ShowBarCodeLabel(int barcodeshape, sbyte bVisible)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowBarCodeLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -313,7 +313,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void UpdateControl(int shape)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UpdateControl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -321,7 +321,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void GetRunTimeInputText()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRunTimeInputText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -329,7 +329,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void SetFocusOnShape(int shape)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetFocusOnShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -337,7 +337,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual sbyte LoadXdgFromFile(string lpszFileName)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadXdgFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -346,7 +346,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void SaveToXdgFile(string lpszFileName)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveToXdgFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -354,7 +354,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int FindShapeWithKey1(string strKey)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindShapeWithKey1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -363,7 +363,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int FindShapeWithKey2(string strKey)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindShapeWithKey2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -372,7 +372,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int FindShapeWithKey3(string strKey)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindShapeWithKey3", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -381,7 +381,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int FindShapeWithKeyInComp1(int compshape, string strKey)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindShapeWithKeyInComp1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -390,7 +390,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int GetShapeLinksAtIndex(int node, int index)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapeLinksAtIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -399,7 +399,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int GetShapeFromLinksCount(int shape)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapeFromLinksCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -408,7 +408,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int GetShapeFromLinksAtIndex(int node, int index)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapeFromLinksAtIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -417,7 +417,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int GetShapeToLinksCount(int shape)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapeToLinksCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -426,7 +426,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int GetShapeToLinksAtIndex(int node, int index)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapeToLinksAtIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -435,7 +435,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int GetDirectLinkedShapeCount(int node)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDirectLinkedShapeCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -444,7 +444,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int GetDirectLinkedShapeAt(int node, int index)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDirectLinkedShapeAt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -453,7 +453,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int GetDirectLinkedFromShapeCount(int node)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDirectLinkedFromShapeCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -462,7 +462,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int GetDirectLinkedFromShapeAt(int node, int index)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDirectLinkedFromShapeAt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -471,7 +471,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int GetDirectLinkedToShapeCount(int node)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDirectLinkedToShapeCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -480,7 +480,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int GetDirectLinkedToShapeAt(int node, int index)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDirectLinkedToShapeAt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -489,7 +489,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int GetAllLinkedShapeCount(int node)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllLinkedShapeCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -498,7 +498,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int GetAllLinkedShapeAt(int node, int index)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllLinkedShapeAt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -507,7 +507,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int GetAllLinkedFromShapeAt(int node, int index)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllLinkedFromShapeAt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -516,7 +516,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int GetAllLinkedFromShapeCount(int node)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllLinkedFromShapeCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -525,7 +525,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int GetAllLinkedToShapeCount(int node)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllLinkedToShapeCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -534,7 +534,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int GetAllLinkedToShapeAt(int node, int index)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllLinkedToShapeAt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -543,7 +543,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int GetFocusShape()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFocusShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -552,7 +552,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int AddLinkShapeNoUndo(int fromNode, int toNode, short linkType, short arrowtype)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddLinkShapeNoUndo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -561,7 +561,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void ChangeToolBoxIndexFile(string strNewFile)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ChangeToolBoxIndexFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -569,7 +569,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void DoShowProtDlg()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DoShowProtDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -577,7 +577,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int SaveToImage()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveToImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -586,7 +586,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int LoadFromImage(int hEmf, short xStart, short yStart)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadFromImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -595,7 +595,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void EndTextBoxEdit()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EndTextBoxEdit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -603,7 +603,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void EndEditBoxEdit()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EndEditBoxEdit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -611,7 +611,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void EndComboBoxEdit()
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EndComboBoxEdit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -619,7 +619,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void StartRichTextEdit(int richshape)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StartRichTextEdit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -627,7 +627,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int SaveMemory(ref int xlen)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveMemory", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -636,7 +636,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int MAddCloseBezierLineShape(string strCaption)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MAddCloseBezierLineShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -645,7 +645,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int MAddExtBezierLineShape(string strCaption)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MAddExtBezierLineShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -654,7 +654,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void MAddLinkShape(short nLinkType, int fromPort, int toPort, short arrowtype)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MAddLinkShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -662,7 +662,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual int GetShapeCenterPort(int shape)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapeCenterPort", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -671,7 +671,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual void SetApplicationName(string pszAppName)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetApplicationName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -679,7 +679,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual sbyte FindShapeWithinDataModel(int shape)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindShapeWithinDataModel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -688,7 +688,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual sbyte AddBoolUserProperty(int shape, int nPropID, sbyte bValue)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddBoolUserProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -697,7 +697,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual sbyte AddStringUserProperty(int shape, int nPropID, string strValue)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddStringUserProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -706,7 +706,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual sbyte AddIntUserProperty(int shape, int nPropID, int nValue)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddIntUserProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -715,7 +715,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual sbyte AddFloatUserProperty(int shape, int nPropID, float fValue)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddFloatUserProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -724,7 +724,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual sbyte AddDoubleUserProperty(int shape, int nPropID, double dValue)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddDoubleUserProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -733,7 +733,7 @@ namespace AxTKDRAWCADLib
         }
         public virtual sbyte AddDateUserProperty(int shape, int nPropID, System.DateTime dtTime)
         {
-            if ((object)ocx == null)
+            if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddDateUserProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
