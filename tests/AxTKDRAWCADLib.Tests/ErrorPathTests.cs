@@ -4,7 +4,7 @@ using Xunit;
 
 namespace AxTKDRAWCADLib.Tests
 {
-    /// <summary>Error paths that the jobs rest on (a member before attach is in HostTests).</summary>
+    /// <summary>Error paths of the drawing calls (a member before attach is in HostTests).</summary>
     public class ErrorPathTests
     {
         [Fact]

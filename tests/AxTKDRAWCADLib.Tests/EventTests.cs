@@ -8,7 +8,7 @@ using Xunit;
 
 namespace AxTKDRAWCADLib.Tests
 {
-    /// <summary>Job 19 and the event rules it rests on: subscription, event data, refusal.</summary>
+    /// <summary>Events reaching .NET handlers, and the rules they rest on: subscription, event data, refusal.</summary>
     public class EventTests
     {
         /// <summary>A handler of the event's own delegate type that hands its event data to got.</summary>

@@ -6,8 +6,8 @@ using Xunit;
 
 namespace AxTKDRAWCADLib.Tests
 {
-    /// <summary>One test a job of JOBS.md (job 1 is in HostTests, job 19 in EventTests), each through the wrapper as a program calls it.</summary>
-    public class JobTests
+    /// <summary>One test for each thing a program does with a drawing (hosting is in HostTests, events in EventTests), each through the wrapper as a program calls it.</summary>
+    public class DrawingTests
     {
         static string Bounds(AxTKDrawCAD cad, int shape) =>
             cad.GetBoundXPos(shape) + "," + cad.GetBoundYPos(shape) + "," + cad.GetBoundWidth(shape) + "," + cad.GetBoundHeight(shape);
